@@ -1,0 +1,10 @@
+namespace IxleTra.Core.Droid.phone.elnevex.com {
+	
+	/// <summary>
+	/// Empty class with only a public parameterless constructor; it has no members to depend on.
+	/// </summary>
+	public class DroidiOSEmptyInclude{
+		public DroidiOSEmptyInclude(){}
+	}
+	
+}

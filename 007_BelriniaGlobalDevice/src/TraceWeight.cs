@@ -1,0 +1,15 @@
+namespace Belrinia.Global.Device
+{
+    /// <summary>
+    /// Weight levels passed to ZENDATROTrace's static methods, ordered Zero through Five.
+    /// </summary>
+    public enum TraceWeight
+    {
+        Zero,
+        One,
+        Two,
+        Three,
+        Four,
+        Five
+    }
+}
