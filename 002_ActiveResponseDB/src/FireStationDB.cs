@@ -4,14 +4,9 @@ using System.Text;
 using System.Data;
 using ZENDATRO.Phoenix;
 using Belrinia.Global.Device;
-using Belrinia.Global.Device.CommonLib;
 using Belrinia.Global.Device.DAL;
 using ZENDATRO.Phoenix.Object;
-using ZENDATRO.Phoenix.Object.Activity;
 using ZENDATRO.Phoenix.Object.Global;
-using ZENDATRO.Phoenix.Object.Roles;
-using ZENDATRO.Phoenix.Object.Reports;
-using ZENDATRO.Phoenix.Object.Map;
 
 namespace ActiveResponse.DB
 {

@@ -10,6 +10,6 @@ namespace Belrinia.Global.Device
         Two,
         Three,
         Four,
-        Five
+        Five, Level0 = Zero, Level5 = Five
     }
 }

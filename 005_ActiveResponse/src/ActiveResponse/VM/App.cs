@@ -3,7 +3,7 @@ using Cirrious.MvvmCross.ViewModels;
 
 using ZENDATRO.Global;
 using Belrinia.Global.Device.DAL;
-using Belrinia.Global.Device.State;
+using static Belrinia.Global.Device.State;
 using System.IO;
 
 namespace ActiveResponse.VM

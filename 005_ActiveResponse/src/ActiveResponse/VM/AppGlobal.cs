@@ -5,7 +5,7 @@ using ActiveResponse.WSInterface;
 using System;
 using System.Collections.Generic;
 using ZENDATRO.Phoenix.Object.Global;
-using Belrinia.Global.Device.State;
+using static Belrinia.Global.Device.State;
 using Belrinia.Global.Device.DAL;
 
 namespace ActiveResponse.VM

@@ -10,14 +10,11 @@ using System.Linq.Expressions;
 
 using ZENDATRO.Global.ClientContext;
 using ZENDATRO.Phoenix.Object.CAD;
-using SmartWDA.Objects;
 using Belrinia.Global.Device.DAL;
-using Belrinia.Global.Device.Service;
-using Belrinia.Global.Device.State;
+using static Belrinia.Global.Device.State;
 
 namespace ActiveResponse.VM
 {
-	public delegate void LoginNotification();
 
 	/// <summary>
 	/// Drives the sign-in screen. A login runs as a chain: LogOn, then HandleswsLoginCompleted,

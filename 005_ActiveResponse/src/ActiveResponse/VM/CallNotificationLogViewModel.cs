@@ -1,7 +1,7 @@
 using Cirrious.CrossCore.Core;
 using Cirrious.MvvmCross.ViewModels;
 using ZENDATRO.Phoenix.Object.CAD;
-using Belrinia.Global.Device.State;
+using static Belrinia.Global.Device.State;
 using Belrinia.Global.DeviceDB.Droid;
 using System;
 using System.Timers;

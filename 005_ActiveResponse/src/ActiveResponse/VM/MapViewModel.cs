@@ -1,7 +1,5 @@
 using System;
-using Belrinia.Global.Device.State;
-using ZENDATRO.Phoenix.Object.Masters;
-using ZENDATRO.Phoenix.Object.People;
+using static Belrinia.Global.Device.State;
 using Cirrious.MvvmCross.ViewModels;
 using manager = ActiveResponse.WSInterface;
 using Cirrious.CrossCore.Core;

@@ -3,27 +3,14 @@ using System.Xml;
 
 using Cirrious.MvvmCross.ViewModels;
 
-using ARSWebService = ZENDATRO.Phoenix.WebServices.BelriniaME_WebService;
-using DCWebService = ZENDATRO.Phoenix.WebServices.BelriniaDC_WebService;
-using ZENDATRO.Phoenix.CommonEnums;
-using ZENDATRO.Phoenix.MessageQueue;
-using ZENDATRO.Phoenix.MessageQueue.Messages.MobileToViewer;
-using NetworkComs = ZENDATRO.Phoenix.Comms.NetworkCommunication;
 
-using ZENDATRO.Phoenix.Filters;
 
-using ZENDATRO.Phoenix.Object.Tracking.Common;
-using ZENDATRO.Phoenix.Object.Tracking.VehicleTracking;
 
-using ZENDATRO.Phoenix.Object.Mobility;
 
-using ZENDATRO.Phoenix.Access.Database;
 
-using StatusObject = ZENDATRO.Phoenix.Object.CAD.Status;
 using ActiveResponse.BL;
 using ActiveResponse.WSInterface;
 using ZENDATRO.Phoenix.Object.CAD;
-using ZENDATRO.Phoenix.Access;
 using ZENDATRO.Phoenix.Object.FCM;
 
 namespace ActiveResponse.VM

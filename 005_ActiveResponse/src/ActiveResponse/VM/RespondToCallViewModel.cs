@@ -6,16 +6,12 @@ using ActiveResponse.WSInterface;
 using ZENDATRO.Phoenix.Object.Global;
 using ZENDATRO.Phoenix.Object;
 using ActiveResponse.Objects;
-using Belrinia.Global.Device.State;
-using ZENDATRO.Phoenix.Object.Compatibility;
-using ZENDATRO.Phoenix.Object.Security;
+using static Belrinia.Global.Device.State;
 using ActiveResponse.BL;
 using Cirrious.CrossCore.Core;
 using ZENDATRO.Phoenix.Object.CAD;
-using ActiveResponse.VM.Helper;
 using ZENDATRO.Global;
 //#ShortcutAddressValidation... START
-using Directory = ActiveResponse.WSInterface.Directory;
 //#ShortcutAddressValidation... END
 
 namespace ActiveResponse.VM
@@ -339,6 +335,14 @@ namespace ActiveResponse.VM
         }
         //Command binding for showing calldetails
         public IMvxCommand cmdShowCallDetailsClicked
+        {
+            get
+            {
+                return new MvxCommand(ShowCallDetails);
+            }
+        }
+        //Command binding run by the view once the station picker is shown
+        public IMvxCommand cmdCodedLookupCallClicked
         {
             get
             {

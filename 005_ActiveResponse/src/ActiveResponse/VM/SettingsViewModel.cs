@@ -8,7 +8,7 @@ using ActiveResponse.BL;
 using ActiveResponse.WSInterface;
 using ZENDATRO.Global.ClientContext;
 using Belrinia.Global.Device.DAL;
-using Belrinia.Global.Device.State;
+using static Belrinia.Global.Device.State;
 using ActiveResponse.Objects;
 
 namespace ActiveResponse.VM
@@ -41,7 +41,7 @@ namespace ActiveResponse.VM
         {
             try
             {
-                AppGlobal.FromScreen = (short)NavigateScreen.Settings;
+                AppGlobal.FromScreen = 0; // Settings screen: 0 as on Login (ScreenNavigateFrom has no Settings)
                 // The backing fields have no initializer, so both are null here and the default is
                 // always applied. These coordinates must stay in step with DoReset and DoSave.
                 if (string.IsNullOrEmpty(Latitude) && string.IsNullOrEmpty(Longitude))

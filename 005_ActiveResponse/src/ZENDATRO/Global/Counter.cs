@@ -117,11 +117,11 @@ namespace ZENDATRO.Global
             {
                 case CounterFormat.YYYYNo:
                     // Keeps the last two digits of the four-digit year and everything after the
-                    // year. Example: 2014000042 gives "14-000042", or "14.000042" for BILLING.
+                    // year. Example: 2014000042 gives "14-000042", or "14.000042" for CMSBillingNo.
                     // Input shorter than four characters makes Substring throw.
                     sYear = sFullNo.Substring(2, 2);
                     sNo = sFullNo.Substring(4);
-                    if (eCounterType == CounterType.BILLING)
+                    if (eCounterType == CounterType.CMSBillingNo)
                     {
                         sFullNo = sYear + "." + sNo;
                     }

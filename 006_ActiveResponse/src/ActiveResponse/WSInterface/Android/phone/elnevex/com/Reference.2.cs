@@ -1117,9 +1117,9 @@ namespace ActiveResponse.WSInterface.Android.phone.elnevex.com {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="SmartWDASvc.org")]
     public class CADNameList {
         
-        private ActiveResponse.WSInterface.Android.phone.elnevex.com.CADName[] objCADNameListField;
+        private global::ActiveResponse.WSInterface.Android.phone.elnevex.com.CADName[] objCADNameListField;
 
-        public ActiveResponse.WSInterface.Android.phone.elnevex.com.CADName[] objCADNameList {
+        public global::ActiveResponse.WSInterface.Android.phone.elnevex.com.CADName[] objCADNameList {
             get {
                 return this.objCADNameListField;
             }

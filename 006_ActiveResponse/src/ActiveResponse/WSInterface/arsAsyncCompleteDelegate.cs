@@ -1,0 +1,9 @@
+using System;
+
+namespace ActiveResponse.WSInterface
+{
+	/// <summary>
+	/// Outcome of a service call: (not cancelled, error, result).
+	/// </summary>
+	public delegate void arsAsyncCompleteDelegate(Tuple<bool, Exception, object> args);
+}
