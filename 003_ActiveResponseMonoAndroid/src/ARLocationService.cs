@@ -20,7 +20,6 @@ using Cirrious.MvvmCross.Droid.Views;
 using Android.Media;
 using System.Threading;
 using ZENDATRO.Phoenix.Object.CAD;
-using ZENDATRO.Phoenix.Object.Incident;
 
 namespace ActiveResponse.MonoAndroid
 {

@@ -8,8 +8,6 @@ using Android.Widget;
 using ActiveResponse.VM;
 using Android.Preferences;
 using System;
-using ZENDATRO.Phoenix.Object.Incident;
-using ZENDATRO.Phoenix.Object.Agency;
 using ZENDATRO.Phoenix.Object.CAD;
 namespace ActiveResponse.MonoAndroid
 {

@@ -7,7 +7,7 @@ using Android.Util;
 
 using ActiveResponse.MonoAndroid;
 using ActiveResponse.VM;
-using Belrinia.Global.Device.State;
+using static Belrinia.Global.Device.State;
 
 namespace ActiveResponse.MonoAndroid
 {

@@ -15,7 +15,7 @@ using Android.Support.V4.Content;
 using Android.Util;
 using Android.Widget;
 
-using Belrinia.Global.Device.State;
+using static Belrinia.Global.Device.State;
 using Task = Android.Gms.Tasks.Task;
 
 using FusedLocationProviderApi = Android.Gms.Location.LocationServices;

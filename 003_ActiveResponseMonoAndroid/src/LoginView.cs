@@ -23,7 +23,6 @@ using Android.Locations;
 using Android.Gms.Location;
 using Android.Gms.Common.Apis;
 using Android.Gms.Common;
-using ActiveResponse.MonoAndroid.Listeners;
 using Android.Provider;
 
 namespace ActiveResponse.MonoAndroid

@@ -12,7 +12,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Widget;
 using ActiveResponse.VM;
-using ActiveResponse.VM.Objects;
 using System.Threading;
 using Android.Views;
 
