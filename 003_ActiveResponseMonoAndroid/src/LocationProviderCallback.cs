@@ -56,8 +56,8 @@ namespace ActiveResponse.MonoAndroid
                 {
                     ZENDATROLog.Debug("++++++++++++++++++++++++++++++++++ GPS Latitude @ " + location.Latitude.ToString() + "++++++  Longitude" + location.Longitude.ToString() + " ++++++  " + DateTime.Now.ToString() + "+++++++++++++++++++++++++++++++++++");
 
-                    lastLatitude = location.Latitude;
-                    lastLongitude = location.Longitude;
+                    lastLatitude = AppGlobal.GetUserLatitude = location.Latitude;
+                    lastLongitude = AppGlobal.GetUserLongitude = location.Longitude;
 
                     // Fixes are still recorded when logged off or GPS updates are off, but nothing
                     // is sent.

@@ -308,6 +308,7 @@ namespace ActiveResponse.MonoAndroid
                     fragTx.Add(Resource.Id.map, _mapFragment, "map");
                     fragTx.Commit();
                 }
+                _map = _mapFragment.Map;
             }
             catch (Exception ex)
             {
@@ -321,7 +322,7 @@ namespace ActiveResponse.MonoAndroid
         {
             try
             {
-                // _map is never assigned here, so while it stays null no marker is drawn and the
+                // While _map is null (the fragment has no map) no marker is drawn and the
                 // progress dialog is left to the caller to dismiss.
                 if (_map != null)
                 {

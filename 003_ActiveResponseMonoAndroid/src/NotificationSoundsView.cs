@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 using Android.App;
 using Android.Content;
@@ -63,6 +64,33 @@ namespace ActiveResponse.MonoAndroid
 
 
 
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            SetContentView(Resource.Layout.NotificationSounds);
+            _preferences = PreferenceManager.GetDefaultSharedPreferences(ApplicationContext);
+            mp = new MediaPlayer();
+            btn_selectsound = FindViewById<Button>(Resource.Id.btn_selectsound);
+            btn_clearsound = FindViewById<Button>(Resource.Id.btn_clearsound);
+            btn_SettingReset = FindViewById<Button>(Resource.Id.btn_SettingReset);
+            btn_SettingsXmit = FindViewById<Button>(Resource.Id.btn_SettingsXmit);
+            btn_playdispatch = FindViewById<Button>(Resource.Id.btn_playdispatch);
+            btn_playclear = FindViewById<Button>(Resource.Id.btn_playclear);
+            txt_dispatchsound = FindViewById<EditText>(Resource.Id.txt_dispatchsound);
+            txt_callnotify = FindViewById<EditText>(Resource.Id.txt_callnotify);
+            txt_dispatchsound.Text = _preferences.GetString("DispatchSound", "None");
+            txt_callnotify.Text = _preferences.GetString("ClearSound", "None");
+            btn_selectsound.Click += btn_selectdispatch;
+            btn_clearsound.Click += btn_selectcalnotify;
+            btn_SettingReset.Click += btn_setttingreset;
+            btn_SettingsXmit.Click += btn_xmit;
+            btn_playdispatch.Click += btn_playdispatch_click;
+            btn_playclear.Click += btn_playclear_click;
+            // The sounds GCMStart plays, by the index saved; slot 0 is "None".
+            ResourceID = Services.GCMStart.ResourceID;
+            ResourceName = ResourceID.Select(id => typeof(Resource.Raw).GetFields().FirstOrDefault(f => (int)f.GetValue(null) == id)?.Name ?? "None").ToArray();
+        }
+
         protected override void OnViewModelSet()
         {
         }
@@ -72,8 +100,6 @@ namespace ActiveResponse.MonoAndroid
             base.OnPause();
             try
             {
-                // mp is created only when a sound is played, so before that this access throws and
-                // the catch absorbs it.
                 if (mp.IsPlaying)
                 {
                     mp.Stop();

@@ -151,10 +151,23 @@ namespace Android.Host
         {
             Run(() =>
             {
-                if (!(Target(gridId) is AdapterView list)) throw new ArgumentException(gridId + " has no rows");
+                View target = Target(gridId);
+                if (target is ViewGroup group && !(target is AdapterView)) // a list built in code: its row-th choice button
+                {
+                    var choices = Choices(group).ToList();
+                    if (row < 0 || row >= choices.Count) throw new ArgumentException(gridId + " has no choice " + row);
+                    choices[row].PerformClick();
+                    return;
+                }
+                if (!(target is AdapterView list)) throw new ArgumentException(gridId + " has no rows");
                 if (list.Adapter == null || row < 0 || row >= list.Adapter.Count) throw new ArgumentException(gridId + " has no row " + row);
                 list.PerformItemClick(list.Adapter.GetView(row, null, list), row);
             });
+        }
+
+        private static IEnumerable<CompoundButton> Choices(ViewGroup group)
+        {
+            return group.Children.SelectMany(c => c is CompoundButton b ? new[] { b } : c is ViewGroup g ? Choices(g) : Enumerable.Empty<CompoundButton>());
         }
 
         /// <summary>The back key: cancels the top dialog if it can be cancelled, else goes to the activity.</summary>

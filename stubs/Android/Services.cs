@@ -146,6 +146,7 @@ namespace Android.Gms.Maps
     {
         internal GoogleMapOptions Options;
         public static MapFragment NewInstance(GoogleMapOptions options) { return new MapFragment { Options = options }; }
+        public GoogleMap Map { get; } = new GoogleMap();
     }
 
     /// <summary>No map tiles: markers and camera moves are recorded as device events.</summary>

@@ -45,7 +45,7 @@ namespace ActiveResponse.MonoAndroid.Services
         /// log-off tone. An index past 27 throws, the catch in createNotification absorbs it, and
         /// no notification is shown.
         /// </summary>
-        int[] ResourceID = new int[]
+        internal static readonly int[] ResourceID = new int[]
         {
             1000,
             Resource.Raw.TheOne,Resource.Raw.TheOneIn,

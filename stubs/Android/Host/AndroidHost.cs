@@ -13,7 +13,7 @@ namespace Android.Host
   screen                    print the current activity and its dialogs (views: id, type, text, state; grid rows)
   type <id> <text>          type into a field (replaces its text)
   tap <id>                  tap a view (a button, checkbox, toggle ...)
-  tapitem <gridId> <row>    tap a row of a grid or list (rows count from 0)
+  tapitem <gridId> <row>    tap a row of a grid or list (rows count from 0); in a list of choices, its row-th choice
   back                      the back key
   push <json>               a Firebase push; the object's members are the message data, e.g.
                             push {""data"":""{\""NotificationType\"":\""Dispatch\"",\""ID\"":\""12\""}""}

@@ -130,7 +130,7 @@ namespace ActiveResponse.VM
             
             try
             {
-                if (AppGlobal.objCurUnitInfo != null)
+                if (AppGlobal.objCurPhoneInfo != null)
                 {
                     PFName = AppGlobal.objCurPhoneInfo.PFFullName;
                 }
