@@ -31,8 +31,7 @@ namespace ActiveResponse.BL
                 objCADRespondingFFDB.Delete(ref objDALUtil, objCADRespondingFF.IncidentID);
                 objCADRespondingFFDB.Insert(ref objDALUtil, objCADRespondingFF);
 
-                // No Close is called here, unlike Update and Delete; the DALUtil is left for the
-                // DB layer to manage.
+                objDALUtil.Close();
                 objCADRespondingFFDB = null;
                 objCADRespondingFF = null;
             }
@@ -70,8 +69,7 @@ namespace ActiveResponse.BL
         }
 
         /// <summary>
-        /// The parameter is passed to the same Delete overload that Insert calls with an
-        /// IncidentID.
+        /// Deletes the one response with this RespondID.
         /// </summary>
         public void Delete(long RespondID)
         {
@@ -80,7 +78,7 @@ namespace ActiveResponse.BL
                 DALUtil objDALUtil = new DALUtil();
                 CADRespondingFFDB objCADRespondingFFDB = new CADRespondingFFDB();
 
-                objCADRespondingFFDB.Delete(ref objDALUtil, RespondID);
+                objCADRespondingFFDB.DeleteByRespondID(ref objDALUtil, RespondID);
 
                 objDALUtil.Close();
                 objCADRespondingFFDB = null;

@@ -124,6 +124,16 @@ namespace ActiveResponse.DB
 			}
 		}
 
+		/// <summary>
+		/// Removes the one response entry with this RespondID.
+		/// </summary>
+		public void DeleteByRespondID(ref DALUtil objDAL, long RespondID)
+		{
+			DALWhereList lstWhere = new DALWhereList();
+			lstWhere.Add("RespondID", Operator.opEquals, RespondID);
+			objDAL.Delete("CADRespondingFF", lstWhere);
+		}
+
         /// <summary>
         /// Keeps only the responses whose incident is in the comma-separated list and deletes the
         /// rest.
@@ -242,11 +252,6 @@ namespace ActiveResponse.DB
 					if (!reader.IsDBNull(14))
 						objCADRespondingFF.TerminalID = reader.GetInt64(14);
 				}
-                // The reader is closed here only when the DAL uses a global connection.
-                if (objDAL.UseGlobalConnection && (!reader.IsClosed))
-                {
-                    reader.Close();
-                }
 			}
 			catch (ZENDATROException ex)
 			{
@@ -258,6 +263,11 @@ namespace ActiveResponse.DB
 			}
 			finally
 			{
+                // The reader is closed on every path, also when reading the row throws.
+                if (reader != null && !reader.IsClosed)
+                {
+                    reader.Close();
+                }
 				lstWhere = null;
 				sbSQL = null;
 			}

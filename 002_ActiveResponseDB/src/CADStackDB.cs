@@ -318,12 +318,6 @@ namespace ActiveResponse.DB
 
                     }
                 }
-                // The reader is closed before the result is returned, so nothing holds the cursor
-                // once this method ends.
-                if (!dr.IsClosed)
-                {
-                    dr.Close();
-                }
             }
             catch (ZENDATROException ex)
             {
@@ -332,6 +326,15 @@ namespace ActiveResponse.DB
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                // The reader is closed before the result is returned, so nothing holds the cursor
+                // once this method ends.
+                if (dr != null && !dr.IsClosed)
+                {
+                    dr.Close();
+                }
             }
             return objCADStack;
         }
@@ -450,10 +453,6 @@ namespace ActiveResponse.DB
 
                     }
                 }
-                if (!dr.IsClosed)
-                {
-                    dr.Close();
-                }
             }
             catch (ZENDATROException ex)
             {
@@ -462,6 +461,13 @@ namespace ActiveResponse.DB
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                if (dr != null && !dr.IsClosed)
+                {
+                    dr.Close();
+                }
             }
             return objCADStack;
         }
@@ -609,10 +615,6 @@ namespace ActiveResponse.DB
                         objCADStackList.Add(objCADStack);
                     }
                 }
-                if (!dr.IsClosed)
-                {
-                    dr.Close();
-                }
             }
             catch (ZENDATROException ex)
             {
@@ -621,6 +623,13 @@ namespace ActiveResponse.DB
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                if (dr != null && !dr.IsClosed)
+                {
+                    dr.Close();
+                }
             }
             return objCADStackList;
         }
@@ -655,10 +664,6 @@ namespace ActiveResponse.DB
                             deptName[1] = dr.GetString(1);
                     }
                 }
-                if (!dr.IsClosed)
-                {
-                    dr.Close();
-                }
             }
             catch (ZENDATROException ex)
             {
@@ -667,6 +672,13 @@ namespace ActiveResponse.DB
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                if (dr != null && !dr.IsClosed)
+                {
+                    dr.Close();
+                }
             }
             return deptName;
         }

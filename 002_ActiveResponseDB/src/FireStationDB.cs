@@ -226,12 +226,6 @@ namespace ActiveResponse.DB
                         objList.Add(objFS);
                     }
                 }
-
-                // The reader is closed here only when the DAL works on its global connection.
-                if (objDAL.UseGlobalConnection && !objReader.IsClosed)
-                {
-                    objReader.Close();
-                }
             }
             catch (ZENDATROException eZENDATRO)
             {
@@ -243,6 +237,11 @@ namespace ActiveResponse.DB
             }
             finally
             { 
+                // The reader is closed on every path, also when reading a row throws.
+                if (objReader != null && !objReader.IsClosed)
+                {
+                    objReader.Close();
+                }
                 ExcludeList = null;
                 strSQL = null;
             }

@@ -110,7 +110,8 @@ namespace ActiveResponse.MonoAndroid
         /// </summary>
         public override void OnDestroy()
         {
-
+            // The repeating timer stops with the service.
+            if (tmrBackgroundInitializer != null) { tmrBackgroundInitializer.Dispose(); tmrBackgroundInitializer = null; }
             base.OnDestroy();
 
             Log.Debug(TAG, "ARL Service stopped");

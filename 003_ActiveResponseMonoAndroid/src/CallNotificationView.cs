@@ -135,9 +135,10 @@ namespace ActiveResponse.MonoAndroid
                      // out in the future and give a negative difference, for example 23:50 read at
                      // 00:10.
                      Difference = DateTime.Now.Subtract(Convert.ToDateTime(UpdatedDttm.Trim()));
-                    // A list older than 10 minutes is fetched again; otherwise the cached calls
-                    // are loaded from the local database.
-                    if (Difference.TotalMinutes > 10)
+                    // A list older than 10 minutes, or from an earlier day (a negative
+                    // difference), is fetched again; otherwise the cached calls are loaded from
+                    // the local database.
+                    if (Difference.TotalMinutes > 10 || Difference.TotalMinutes < 0)
                     {
                         txt_callstatusmsg.Text = "Call Status as of " + DateTime.Now.ToString("HH:mm");
                         var editor = _preferences.Edit();

@@ -49,16 +49,26 @@ namespace ActiveResponse.MonoAndroid
 
         private readonly List<Android.App.Job.JobParameters> jobParamsMap = new List<Android.App.Job.JobParameters>();
 
-        private IBinder mBinder = new LocalBinder();
+        private IBinder mBinder;
 
+        public LocationServices()
+        {
+            mBinder = new LocalBinder(this);
+        }
 
         public class LocalBinder : Binder
         {
+            readonly LocationServices service;
+
+            public LocalBinder(LocationServices service)
+            {
+                this.service = service;
+            }
+
             public LocationServices getService()
             {
-                // Returns a new instance, not the running service, so its fields are never
-                // initialised by OnCreate.
-                return new LocationServices();
+                // The running service, whose fields OnCreate has initialised.
+                return service;
             }
         }
 

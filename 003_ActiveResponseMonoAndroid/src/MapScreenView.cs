@@ -96,11 +96,9 @@ namespace ActiveResponse.MonoAndroid
                 {
                     if (AppGlobal.IsNetworkReachable)  // Check Network Availability
                     {
-                        // The progress dialog must exist before the thread starts, because
-                        // LoadLocationOnUiThread calls Dismiss on it without a null check.
                         settingprogress = ProgressDialog.Show(this, AppGlobal.AlertTitle, ViewModel.NavagationErrorMsg);
-                        // The thread only posts back to the UI thread, so the geocoding request
-                        // and the map work still run on the UI thread.
+                        // The geocoding request runs on this thread; the map work is posted back
+                        // to the UI thread.
                         new Thread(LoadLocationOnUiThread).Start();
                     }
                     else  // If Network not available then Show network not available alert
@@ -136,7 +134,7 @@ namespace ActiveResponse.MonoAndroid
                         if (!ActiveResponse.VM.AppGlobal.objCADInc.NearLocationIsNull)
                         {
                             // To read Data direct from google API 
-                            string strURL = "http://maps.googleapis.com/maps/api/geocode/xml?address='" + ActiveResponse.VM.AppGlobal.objCADInc.NearLocation + "'&sensor=false";
+                            string strURL = "http://maps.googleapis.com/maps/api/geocode/xml?address='" + Uri.EscapeDataString(ActiveResponse.VM.AppGlobal.objCADInc.NearLocation) + "'&sensor=false";
                             wc = new WebClient();
                             objdoc = new XmlDocument();
                             // A null resolver keeps LoadXml from fetching any external DTD or
@@ -484,9 +482,10 @@ namespace ActiveResponse.MonoAndroid
 
         void LoadLocationOnUiThread()
         {
-            // The dialog reference may have been nulled by OnPause in the meantime, which makes
-            // this Dismiss throw on the UI thread.
-            RunOnUiThread(delegate { GetLatLongByXMLParsing(); SetupMapIfNeeded(); settingprogress.Dismiss(); });
+            // The address lookup (a download and the Geocoder) runs on this thread; only the map
+            // work goes to the UI thread. OnPause may have nulled the dialog in the meantime.
+            GetLatLongByXMLParsing();
+            RunOnUiThread(delegate { SetupMapIfNeeded(); if (settingprogress != null) settingprogress.Dismiss(); });
 
         }
 

@@ -96,10 +96,12 @@ namespace ActiveResponse.MonoAndroid
 
 
                 // The event is static, so subscribers outlive any service instance and stay
-                // attached until they unsubscribe; with none attached the payload is dropped.
-                if (evtOnServerGCMNotification != null)
+                // attached until they unsubscribe; with none attached the payload is dropped. It
+                // is read once, so a subscriber leaving between the check and the call is safe.
+                OnServerGCMNotification handler = evtOnServerGCMNotification;
+                if (handler != null)
                 {
-                    evtOnServerGCMNotification(sMsg);
+                    handler(sMsg);
 
                 }
 

@@ -44,6 +44,7 @@ namespace ActiveResponse.MonoAndroid
                                 // entry screen.
                                 Intent ii = PackageManager.GetLaunchIntentForPackage("com.elnevex.firelive");
                                 StartActivity(ii);
+                                this.Finish();
                             }
                         }
                     }

@@ -57,7 +57,8 @@ namespace ActiveResponse.MonoAndroid
         private int ISNotificationCalled = 0; //1-DispatchSound, 2-CallNotify
         /// <summary>
         /// Index into ResourceID and ResourceName of the row picked last; 0 also means nothing
-        /// playable, since index 0 is never played.
+        /// playable, since index 0 is never played, and int.MinValue that the open picker has no
+        /// row picked yet.
         /// </summary>
         private int PlayNotificationID = 0;
         private ISharedPreferences _preferences;
@@ -100,7 +101,7 @@ namespace ActiveResponse.MonoAndroid
             base.OnPause();
             try
             {
-                if (mp.IsPlaying)
+                if (mp != null && mp.IsPlaying)
                 {
                     mp.Stop();
                 }
@@ -112,12 +113,14 @@ namespace ActiveResponse.MonoAndroid
 
         /// <summary>
         /// Builds the picker dialog anew each time, with one row per entry in ResourceID, and
-        /// checks the row whose name matches the current field text.
+        /// checks the row whose name matches the current field text. No choice is made until a
+        /// row is tapped.
         /// </summary>
         public void binding()
         {
             try
             {
+                PlayNotificationID = int.MinValue;
 
                 try
                 {
@@ -264,7 +267,7 @@ namespace ActiveResponse.MonoAndroid
                             if (select_chk[j].Checked)
                             {
 
-                                if (mp.IsPlaying)
+                                if (mp != null && mp.IsPlaying)
                                 {
                                     mp.Stop();
                                     mp.Release();
@@ -274,6 +277,7 @@ namespace ActiveResponse.MonoAndroid
                                 // Index 0 is recorded as the choice but never played.
                                 if (PlayNotificationID != 0)
                                 {
+                                    if (mp != null) mp.Release();
                                     mp = MediaPlayer.Create(this, ResourceID[j]);
                                     mp.Start();
                                 }
@@ -358,6 +362,7 @@ namespace ActiveResponse.MonoAndroid
                     }
                     else
                     {
+                        if (mp != null) mp.Release();
                         mp = MediaPlayer.Create(this, ResourceID[dispatchsoundvalue]);
                         mp.Start();
                     }
@@ -384,6 +389,7 @@ namespace ActiveResponse.MonoAndroid
                     }
                     else
                     {
+                        if (mp != null) mp.Release();
                         mp = MediaPlayer.Create(this, ResourceID[clearsoundvalue]);
                         mp.Start();
                     }
@@ -402,7 +408,7 @@ namespace ActiveResponse.MonoAndroid
                 {
                     dialog.Dismiss();
                 }
-                if (mp.IsPlaying)
+                if (mp != null && mp.IsPlaying)
                 {
                     mp.Stop();
                     mp.Release();
@@ -410,23 +416,22 @@ namespace ActiveResponse.MonoAndroid
                 }
                 if (ISNotificationCalled == 1)
                 {
-                    // PlayNotificationID is never set to int.MinValue, so this check always
-                    // passes.
+                    // int.MinValue means no row was tapped in this picker: the field and index stay.
                     if(PlayNotificationID!=int.MinValue)
                     {
                         txt_dispatchsound.Text = ResourceName[PlayNotificationID];
+                        // The index is saved immediately, while the names are saved only by the
+                        // transmit button.
+                        _preferences.Edit().PutInt("DispatchSoundCount", PlayNotificationID).Commit();
                     }
-                    // The index is saved immediately, while the names are saved only by the
-                    // transmit button.
-                    _preferences.Edit().PutInt("DispatchSoundCount", PlayNotificationID).Commit();
                 }
                 else if (ISNotificationCalled == 2)
                 {
                     if (PlayNotificationID != int.MinValue)
                     {
                         txt_callnotify.Text = ResourceName[PlayNotificationID];
+                        _preferences.Edit().PutInt("ClearSoundCount", PlayNotificationID).Commit();
                     }
-                    _preferences.Edit().PutInt("ClearSoundCount", PlayNotificationID).Commit();
                 }
             }
             catch (Exception ex)
@@ -442,7 +447,7 @@ namespace ActiveResponse.MonoAndroid
                 {
                     dialog.Dismiss();
                 }
-                if (mp.IsPlaying)
+                if (mp != null && mp.IsPlaying)
                 {
                     mp.Stop();
                     mp.Release();

@@ -89,10 +89,12 @@ namespace ActiveResponse.MonoAndroid
                     // null if the extra is absent.
                     CFSCode = intent.GetStringExtra("alert");
                     // The static event has no subscriber while no screen is listening, so the
-                    // message is dropped then.
-                    if (PushHandlerService.evtOnServerGCMNotification != null)
+                    // message is dropped then. The handler is read once, so a screen leaving
+                    // between the check and the call does not break it.
+                    OnServerGCMNotification handler = PushHandlerService.evtOnServerGCMNotification;
+                    if (handler != null)
                     {
-                        PushHandlerService.evtOnServerGCMNotification.Invoke(CFSCode);
+                        handler.Invoke(CFSCode);
                     }
                 }
             }
@@ -155,9 +157,9 @@ namespace ActiveResponse.MonoAndroid
         {
             try
             {
-                // Uses the older Notification constructor with an Android framework icon id and
-                // TickCount as the timestamp.
-                Notification notif = new Notification(17301647, title, System.Environment.TickCount);
+                // Uses the older Notification constructor with an Android framework icon id; its
+                // timestamp is milliseconds since 1970, as Android expects.
+                Notification notif = new Notification(17301647, title, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds());
                 var intent = new Intent(this, typeof(NotificationScreen));
                 // UpdateCurrent with request code zero reuses one pending intent for every
                 // notification.

@@ -22,6 +22,8 @@ namespace ActiveResponse.MonoAndroid
         LinearLayout ll_resplist;
         private FireStationList objFireStationList;
         private FireStationList FireListview;
+        // Set once the station buttons have their Click handlers, so later loads add no more.
+        private bool stationClicksSet;
 
 
 
@@ -142,10 +144,8 @@ namespace ActiveResponse.MonoAndroid
                         // set a real station ID.
                         ViewModel.StationID = 0L;
                         ViewModel.ResponseStatus = ResponseStatus.NotResponding;
-                        // The message text is shown in the progress dialog while the request runs;
-                        // here and for the Available button the text names the other status than
-                        // the one being sent.
-                        ViewModel.ErrorMsg = "Responding Available...";
+                        // The message text is shown in the progress dialog while the request runs.
+                        ViewModel.ErrorMsg = "Responding NotAvailable...";
                         ViewModel.cmdRespondToCallClicked.Execute();
                     }
                     catch (Exception ex)
@@ -159,7 +159,7 @@ namespace ActiveResponse.MonoAndroid
                     {
                         ViewModel.StationID = 0L;
                         ViewModel.ResponseStatus = ResponseStatus.Available;
-                        ViewModel.ErrorMsg = "Responding NotAvailable...";
+                        ViewModel.ErrorMsg = "Responding Available...";
                         ViewModel.cmdRespondToCallClicked.Execute();
                     }
                     catch (Exception ex)
@@ -348,15 +348,13 @@ namespace ActiveResponse.MonoAndroid
                 {
                     try
                     {
-                        // Indexes 0 to 3 are read without checking Count, so a list with fewer
-                        // than four entries throws here, the catch below reports it, and the
-                        // buttons after the failing index are left unset.
+                        // Indexes 0 to 3 are read without checking Count: the list's indexer gives
+                        // null past its end, which hides that button and clears its text.
                         btn_rtcs1.Visibility = objFireStationList[0] != null ? ViewStates.Visible : ViewStates.Invisible;
                         btn_rtcs1.Text = objFireStationList[0] != null ? objFireStationList[0].FireStationRef : "";
-                        // A new Click handler is added on every load, and each OnResume triggers a
-                        // load, so after several resumes one tap runs the respond command several
-                        // times; any change here should keep that in mind.
-                        btn_rtcs1.Click += delegate
+                        // Each OnResume triggers a load, so the Click handlers are added on the
+                        // first load only; one tap runs the respond command once.
+                        if (!stationClicksSet) btn_rtcs1.Click += delegate
                         {
                             try
                             {
@@ -380,7 +378,7 @@ namespace ActiveResponse.MonoAndroid
 
                         btn_rtcs2.Visibility = objFireStationList[1] != null ? ViewStates.Visible : ViewStates.Invisible;
                         btn_rtcs2.Text = objFireStationList[1] != null ? objFireStationList[1].FireStationRef : "";
-                        btn_rtcs2.Click += delegate
+                        if (!stationClicksSet) btn_rtcs2.Click += delegate
                         {
                             try
                             {
@@ -401,7 +399,7 @@ namespace ActiveResponse.MonoAndroid
 
                         btn_rtcs3.Visibility = objFireStationList[2] != null ? ViewStates.Visible : ViewStates.Invisible;
                         btn_rtcs3.Text = objFireStationList[2] != null ? objFireStationList[2].FireStationRef : "";
-                        btn_rtcs3.Click += delegate
+                        if (!stationClicksSet) btn_rtcs3.Click += delegate
                         {
                             try
                             {
@@ -422,7 +420,7 @@ namespace ActiveResponse.MonoAndroid
 
                         btn_rtcs4.Visibility = objFireStationList[3] != null ? ViewStates.Visible : ViewStates.Invisible;
                         btn_rtcs4.Text = objFireStationList[3] != null ? objFireStationList[3].FireStationRef : "";
-                        btn_rtcs4.Click += delegate
+                        if (!stationClicksSet) btn_rtcs4.Click += delegate
                         {
                             try
                             {
@@ -440,6 +438,7 @@ namespace ActiveResponse.MonoAndroid
                                 ViewModel.NotityErrorToUI(ex.Message);
                             }
                         };
+                        stationClicksSet = true;
                     }
                     catch (Exception ex)
                     {

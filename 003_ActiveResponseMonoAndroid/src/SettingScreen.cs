@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 
@@ -276,6 +277,8 @@ namespace ActiveResponse.MonoAndroid
                         }
                         else
                         {
+                            // Nothing was changed, so the toggle goes back to its state.
+                            toggle_notification.Checked = !toggle_notification.Checked;
                             ViewModel.DoNotAllowSetting("Network connectivity lost!");
                         }
 
@@ -335,7 +338,7 @@ namespace ActiveResponse.MonoAndroid
                 {
                     try
                     {
-                        CheckLoginData();
+                        if (!CheckLoginData()) return;
 
                         _preferences.Edit().PutString("URL", txt_Url.Text).Commit();
                         _preferences.Edit().PutString("Terminal", txt_TerName.Text).Commit();
@@ -378,7 +381,7 @@ namespace ActiveResponse.MonoAndroid
                  {
                      try
                      {
-                         CheckLoginData();
+                         if (!CheckLoginData()) return;
                          _preferences.Edit().PutString("URL", txt_Url.Text).Commit();
                          _preferences.Edit().PutString("Terminal", txt_TerName.Text).Commit();
                          _preferences.Edit().PutString("Protocal", AppGlobal.BelriniaFireWSProtocol).Commit();
@@ -417,11 +420,11 @@ namespace ActiveResponse.MonoAndroid
 
                 if (!string.IsNullOrEmpty(ViewModel.Longitude))
                 {
-                    AppGlobal.Longitude = Convert.ToDouble(ViewModel.Longitude);
+                    AppGlobal.Longitude = Convert.ToDouble(ViewModel.Longitude, CultureInfo.InvariantCulture);
                 }
                 if (!string.IsNullOrEmpty(ViewModel.Latitude))
                 {
-                    AppGlobal.Latitude = Convert.ToDouble(ViewModel.Latitude);
+                    AppGlobal.Latitude = Convert.ToDouble(ViewModel.Latitude, CultureInfo.InvariantCulture);
                 }
                 string ss = _preferences.GetBoolean("IsFire", false).ToString();
                 var prot = _preferences.GetString("Protocal", "");
@@ -475,11 +478,15 @@ namespace ActiveResponse.MonoAndroid
 
                 try
                 {
-                    _preferences.Edit().PutString("URL", txt_Url.Text).Commit();
-                    _preferences.Edit().PutString("Terminal", txt_TerName.Text).Commit();
-                    _preferences.Edit().PutString("Protocal", AppGlobal.BelriniaFireWSProtocol).Commit();
-                    _preferences.Edit().PutString("DBName", txt_DBName.Text).Commit();
-                    _preferences.Edit().PutString("Time", "").Commit();
+                    // An empty field is refused by the save below, so nothing is kept then.
+                    if (!string.IsNullOrEmpty(txt_Url.Text) && !string.IsNullOrEmpty(txt_TerName.Text) && !string.IsNullOrEmpty(txt_DBName.Text))
+                    {
+                        _preferences.Edit().PutString("URL", txt_Url.Text).Commit();
+                        _preferences.Edit().PutString("Terminal", txt_TerName.Text).Commit();
+                        _preferences.Edit().PutString("Protocal", AppGlobal.BelriniaFireWSProtocol).Commit();
+                        _preferences.Edit().PutString("DBName", txt_DBName.Text).Commit();
+                        _preferences.Edit().PutString("Time", "").Commit();
+                    }
                     ClearLoginData();
                 }
                 catch (Exception ex)
@@ -520,7 +527,10 @@ namespace ActiveResponse.MonoAndroid
                 ViewModel.DoNotAllowSetting(ex.Message);
             }
         }
-        private void CheckLoginData()
+        /// <summary>
+        /// False, after the error is shown, when a field is empty: nothing is saved then.
+        /// </summary>
+        private bool CheckLoginData()
         {
 
             try
@@ -535,6 +545,7 @@ namespace ActiveResponse.MonoAndroid
                     {
 
                     }
+                    return true;
                 }
                 else
                 {
@@ -546,6 +557,7 @@ namespace ActiveResponse.MonoAndroid
 
                 ViewModel.DoNotAllowSetting(ex.Message);
             }
+            return false;
         }
         void ViewModel_evtUpdateDNDStatusStarted()
         {

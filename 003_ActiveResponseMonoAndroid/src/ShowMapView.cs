@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 using Android.App;
 using Android.Content;
@@ -51,12 +52,15 @@ namespace ActiveResponse.MonoAndroid
         protected override void OnPause()
         {
             base.OnPause();    
+            // No fixes while the screen is not shown; OnResume asks for them again.
+            if (_locMgr != null) _locMgr.RemoveUpdates(this);
         }
         protected override void OnResume()
         {
             base.OnResume();
             try
             {
+                if (_locMgr != null) _locMgr.RequestLocationUpdates(_locationProvider, 2000, 1, this);
                 // The spinner is dropped on resume so it does not stay on screen after returning
                 // to this screen.
                 if (settingprogress != null)
@@ -98,7 +102,7 @@ namespace ActiveResponse.MonoAndroid
                         {
                             // Uses the fields set in OnLocationChanged just before this call, not
                             // the location argument, as the start point.
-                            mapwebview.LoadUrl("http://maps.google.com/maps?saddr=" + lastLatitude + "," + lastLongitude + "&daddr=" + ViewModel.IncLat + "," + ViewModel.IncLon + "");
+                            mapwebview.LoadUrl(string.Format(CultureInfo.InvariantCulture, "http://maps.google.com/maps?saddr={0},{1}&daddr={2},{3}", lastLatitude, lastLongitude, ViewModel.IncLat, ViewModel.IncLon));
 
                         }
 
@@ -129,7 +133,7 @@ namespace ActiveResponse.MonoAndroid
                     locationCriteria.PowerRequirement = Power.NoRequirement;
                     // Only enabled providers are considered; updates arrive every 2000 ms or after
                     // 1 metre of movement.
-                    String _locationProvider =_locMgr.GetBestProvider(locationCriteria, true);
+                    _locationProvider =_locMgr.GetBestProvider(locationCriteria, true);
                     _locMgr.RequestLocationUpdates(_locationProvider, 2000, 1, this);
 
                     this.mapwebview.LoadUrl("http://maps.google.com");
@@ -189,7 +193,7 @@ namespace ActiveResponse.MonoAndroid
 
                                             //To Show Map  
                                             if (locationGPS != null)
-                                                this.mapwebview.LoadUrl("http://maps.google.com/maps?saddr=" + lastLatitude + "," + lastLongitude + "&daddr=" + ViewModel.IncLat + "," + ViewModel.IncLon + "");
+                                                this.mapwebview.LoadUrl(string.Format(CultureInfo.InvariantCulture, "http://maps.google.com/maps?saddr={0},{1}&daddr={2},{3}", lastLatitude, lastLongitude, ViewModel.IncLat, ViewModel.IncLon));
                                         }
                                     }
 

@@ -479,19 +479,25 @@ namespace Belrinia.Global.Device.DAL
         public int InsertFile(string strTblName, DALParamList arrValParams)
         {
             ZENDATROTrace.Debug(TraceWeight.Level5, "DAL - Insert file.");
-            return PrepareCommand(ExecutionType.Insert, strTblName, "", arrValParams, null, "").ExecuteNonQuery();
+            lock (objLock) return PrepareCommand(ExecutionType.Insert, strTblName, "", arrValParams, null, "").ExecuteNonQuery();
         }
         public Dictionary<string, object> GetFile(string strTblName, string strColumns, DALWhereList arrWherelist)
         {
             ZENDATROTrace.Debug(TraceWeight.Level5, "DAL - Get file.");
-            IDbCommand objCmd = PrepareCommand(ExecutionType.Select, strTblName, strColumns, arrWherelist);
-            return _GetFile(ref objCmd);
+            lock (objLock)
+            {
+                IDbCommand objCmd = PrepareCommand(ExecutionType.Select, strTblName, strColumns, arrWherelist);
+                return _GetFile(ref objCmd);
+            }
         }
         public Dictionary<string, object> GetFile(string strTblName, string strColumns, DALWhereList arrWherelist, string strOrderBy)
         {
             ZENDATROTrace.Debug(TraceWeight.Level5, "DAL - Get file.");
-            IDbCommand objCmd = PrepareCommand(ExecutionType.Select, strTblName, strColumns, arrWherelist, strOrderBy);
-            return _GetFile(ref objCmd);
+            lock (objLock)
+            {
+                IDbCommand objCmd = PrepareCommand(ExecutionType.Select, strTblName, strColumns, arrWherelist, strOrderBy);
+                return _GetFile(ref objCmd);
+            }
         }
         private Dictionary<string, object> _GetFile(ref IDbCommand objCmd)
         {
@@ -892,6 +898,7 @@ namespace Belrinia.Global.Device.DAL
         public static bool IsValueNull(object objval)
         {
             String tname;
+            if (objval == null) return false;
             tname = objval.GetType().ToString().ToUpper();
 
             switch (tname)

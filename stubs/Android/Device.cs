@@ -134,6 +134,9 @@ namespace Android.Host
             });
         }
 
+        /// <summary>The home key: the app goes to the background, its screen paused (Launch brings it back).</summary>
+        public void Home() { MoveTaskToBack(); }
+
         public string Screen() { return Run(PrintScreen); }
 
         public void TypeText(string id, string text)

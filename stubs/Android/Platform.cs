@@ -247,9 +247,15 @@ namespace Android.Locations
         public string GetBestProvider(Criteria criteria, bool enabledOnly) { return GpsProvider; }
         public Location GetLastKnownLocation(string provider) { return provider == null ? null : Device.Current.LastFix; }
 
+        /// <summary>As on Android, a listener already registered is not added twice.</summary>
         public void RequestLocationUpdates(string provider, long minTime, float minDistance, ILocationListener listener)
         {
-            lock (Device.Current.LocationListeners) Device.Current.LocationListeners.Add(listener);
+            lock (Device.Current.LocationListeners) if (!Device.Current.LocationListeners.Contains(listener)) Device.Current.LocationListeners.Add(listener);
+        }
+
+        public void RemoveUpdates(ILocationListener listener)
+        {
+            lock (Device.Current.LocationListeners) Device.Current.LocationListeners.Remove(listener);
         }
     }
 

@@ -65,6 +65,7 @@ public class CallScreenTests : AppTest
     [Fact]
     public void CallLogShowsTheOpenCallsNewestFirstAndRefreshes()
     {
+        Preferences.Edit().PutString("Time", DateTime.Now.AddHours(1).ToString("HH:mm")).Commit(); // last refreshed on an earlier day
         LoginToCallLog();
         Shows("row 0: 09:02 | Medical assist | 77 Quay Walk\n");
         Shows("row 1: 08:14 | Structure fire | 412 Larch St\n");
@@ -93,6 +94,11 @@ public class CallScreenTests : AppTest
         Assert.Equal("Ana Varga", Text("txt_rtccallername"));
         Assert.Equal("ST1,ST2,E12,L3", Text("txt_rtcdispatched"));
         Assert.Equal("\nCaller reports smoke from the roof\nSecond alarm requested", Text("txt_rtccmts")); // the system comment is left out
+
+        Device.Home(); // back to the screen: the incident loads again
+        Device.Launch();
+        Device.WaitIdle();
+        Assert.Equal("\nCaller reports smoke from the roof\nSecond alarm requested", Text("txt_rtccmts"));
     }
 
     [Fact]

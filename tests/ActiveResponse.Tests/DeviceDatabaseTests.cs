@@ -53,6 +53,9 @@ public class DeviceDatabaseTests : IDisposable
         Assert.Equal(new long[] { 3, 2 }, new CADStackBL().SelectAll(2).objCADStackList.Select(c => c.IncidentID));
         Assert.Null(new CADRespondingFFBL().Select(101));
         Assert.Equal("1", new CADRespondingFFBL().Select(102).RespondStatus);
+
+        new CADRespondingFFBL().Delete(102); // by its RespondID
+        Assert.Null(new CADRespondingFFBL().Select(102));
     }
 
     [Fact]
@@ -87,6 +90,7 @@ public class DeviceDatabaseTests : IDisposable
         FireStationList all = new FireStationBL().SelectFireStations(7, null);
         Assert.Equal(new long[] { 1, 2, 4 }, Ids(all));
         Assert.Equal(("S4", 7, "Station 4"), (all[2].FireStationRef, all[2].JurisID, all[2].StationName));
+        Assert.False(DALUtil.IsValueNull(null)); // no value, as DBNull and an empty string
     }
 
     [Fact]

@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using ActiveResponse.VM;
 using Android.Webkit;
 using Xunit;
@@ -32,12 +34,17 @@ public class DeviceEventTests : AppTest
 
         Tap("btn_directions");
         Screen("ShowMapView");
+        Device.Run(() => Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE")); // a phone with decimal commas
         Device.Fix(47.6, -122.3);
         Device.WaitIdle();
 
-        Assert.Equal("http://maps.google.com/maps?saddr=47.6,-122.3&daddr=47.6062,-122.3321", Device.Run(() => ((WebView)Device.FindView("mapwinview")).Url));
+        var web = Device.Run(() => (WebView)Device.FindView("mapwinview"));
+        Assert.Equal("http://maps.google.com/maps?saddr=47.6,-122.3&daddr=47.6062,-122.3321", web.Url);
         Tap("btn_showgrid");
         Screen("RespondToCallView");
+        Device.Fix(1, 2); // the left map screen takes no more fixes
+        Device.WaitIdle();
+        Assert.Equal("http://maps.google.com/maps?saddr=47.6,-122.3&daddr=47.6062,-122.3321", web.Url);
     }
 
     [Fact]
@@ -85,11 +92,16 @@ public class DeviceEventTests : AppTest
     public void PositionIsSentWithTheResponseAndWhileResponding()
     {
         OpenCall1001();
+        Device.Home(); // the call loads again when the app comes back
+        Device.Launch();
         Device.Fix(47.6123, -122.3345);
         Device.WaitIdle();
+        int sent = Service.Responses.Count;
 
         Tap("btn_rtcs1"); // ST1: responding now
         Screen("CallNotificationView");
+        Device.WaitIdle();
+        Assert.Equal(sent + 1, Service.Responses.Count);
         Assert.Equal(47.6123m, Service.Responses.Last().RespondLat);
         Assert.True(Device.WaitFor(() => Session.Latitude == 47.6123, 5000));
 

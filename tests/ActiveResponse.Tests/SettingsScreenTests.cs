@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using ActiveResponse.BL;
@@ -31,9 +32,15 @@ public class SettingsScreenTests : AppTest
         var session = SignedInSettings();
         Type("txt_TerName", "FL-PHONE-02");
         Tap("chk_http");
-        Tap("btn_Xmit");
+        CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE"); // a phone with decimal commas
+        try
+        {
+            Tap("btn_Xmit");
+            Screen("LoginView");
+        }
+        finally { CultureInfo.DefaultThreadCurrentCulture = null; }
 
-        Screen("LoginView");
+        Assert.Equal((39.9496, -74.952), (AppGlobal.Latitude, AppGlobal.Longitude));
         Assert.True(session.Ended);
         Assert.Equal(new[] { "FL-PHONE-02", "https", "" }, new[] { "Terminal", "Protocal", "Uname" }.Select(k => Preferences.GetString(k, null)));
         Assert.Equal(new[] { "FL-PHONE-02", "https" }, new[] { AppGlobal.TerminalName, AppGlobal.BelriniaFireWSProtocol });
@@ -49,6 +56,11 @@ public class SettingsScreenTests : AppTest
         Assert.Equal("InstanceDBName should not be empty...", Text("txt_AlertMsg"));
         Assert.IsType<SettingScreen>(Device.CurrentActivity);
         Assert.Equal("BelriniaCAD", AppGlobal.InstanceDBName);
+
+        Tap("btn_Canceldownload");
+        Tap("btn_download");
+        Assert.Equal("Required fields missing", Text("txt_AlertMsg"));
+        Assert.Equal("BelriniaCAD", Preferences.GetString("DBName", null)); // nothing saved
     }
 
     [Fact]
@@ -100,6 +112,12 @@ public class SettingsScreenTests : AppTest
         OpenSettings();
         Tap("btn_sound");
         Screen("NotificationSoundsView");
+        Tap("btn_selectsound");
+        Device.TapItem("List_items", 5);
+        Tap("btn_mlcancel");
+        Tap("btn_clearsound");
+        Tap("btn_mlok"); // no sound picked: the clear sound stays
+        Assert.Equal("None", Text("txt_callnotify"));
         Tap("btn_selectsound");
         Device.TapItem("List_items", 11);
         Tap("btn_mlok");

@@ -43,6 +43,7 @@ public class ViewModelRuleTests
 
         Assert.Equal(expected, vm.StatusMsg);
         Assert.Empty(dispatcher.Shown);
+        Assert.False(vm.IsUserLoginInProgress);
     }
 
     [Theory]

@@ -241,16 +241,16 @@ namespace ActiveResponse.MonoAndroid.Services
                         break;
                 }
                 Android.Net.Uri soundUri = Android.Net.Uri.Parse("android.resource://" + context.PackageName + "/raw/" + ResourceID[index]);
-                // Android 8.0 (API 26) and later take the sound and vibration from the channel, so
-                // the channel is recreated with the current tone each time. Below 26 the builder
-                // settings apply instead.
+                // Android 8.0 (API 26) and later take the sound and vibration from the channel and
+                // keep the sound a channel was first made with, so each tone has a channel of its
+                // own. Below 26 the builder settings apply instead.
                 if ((int)Build.VERSION.SdkInt >= 26)
                 {
                     AudioAttributes audioAttributes = new AudioAttributes.Builder()
                              .SetUsage(Notification.AudioAttributesDefault.Usage)
                              .Build();
                     Android.Content.Res.Resources res = context.Resources;
-                    NotificationChannel channel = new NotificationChannel(PRIMARY_CHANNEL, res.GetString(Resource.String.notifications_default_channel_name), NotificationImportance.Default);
+                    NotificationChannel channel = new NotificationChannel(PRIMARY_CHANNEL + index, res.GetString(Resource.String.notifications_default_channel_name), NotificationImportance.Default);
                     channel.LockscreenVisibility = NotificationVisibility.Private;
                     channel.EnableLights(true);
                     channel.LightColor = (int)Android.Graphics.Color.Green;
@@ -258,7 +258,7 @@ namespace ActiveResponse.MonoAndroid.Services
                     channel.SetSound(soundUri, audioAttributes);
                     channel.SetVibrationPattern(new long[] { 100, 200, 300, 400 });
                     notificationManager.CreateNotificationChannel(channel);
-                    builder = new NotificationCompat.Builder(context, PRIMARY_CHANNEL);
+                    builder = new NotificationCompat.Builder(context, PRIMARY_CHANNEL + index);
                 }
                 else
                 {

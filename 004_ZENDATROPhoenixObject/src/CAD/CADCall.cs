@@ -186,6 +186,7 @@ namespace ZENDATRO.Phoenix.Object.CAD
         {
             _NearLocRangeID = long.MinValue;
             _NearLocJurisID = int.MinValue;
+            _LocJurisID = int.MinValue;
             _CtID = long.MinValue;
             _CtJurisID = int.MinValue;
             _CtPFID = long.MinValue;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace ZENDATRO.Phoenix.Object.CAD
 {
     /// <summary>
-    /// Keeps a list of calls keyed by CtID; lookups and removal take the lock, but Add, Count and
+    /// Keeps a list of calls keyed by CtID; Add, lookups and removal take the lock, but Count and
     /// the indexer do not.
     /// </summary>
     public class CADCallList
@@ -35,7 +35,7 @@ namespace ZENDATRO.Phoenix.Object.CAD
             {
                 if (objCADCall != null)
                 {
-                    objCADCallList.Add(objCADCall);
+                    lock (objLock) objCADCallList.Add(objCADCall);
                 }
             }
             catch (Exception)

@@ -306,8 +306,8 @@ namespace ZENDATRO.Phoenix.Object.CAD {
                 // " st1 " finds "ST1".
                 FireStationRef = FireStationRef.Trim();
                 for (int ct = 0; ct < objCADFireStationList.Count; ct++) {
-                    // An entry whose FireStationRef is null throws here, aborting the search.
-                    if (this[ct].FireStationRef.Trim().ToUpper() == FireStationRef.ToUpper()) {
+                    // An entry whose FireStationRef is null is skipped.
+                    if (this[ct].FireStationRef != null && this[ct].FireStationRef.Trim().ToUpper() == FireStationRef.ToUpper()) {
                         return this[ct];
                     }
                 }

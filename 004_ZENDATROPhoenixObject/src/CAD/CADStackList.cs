@@ -11,7 +11,7 @@ namespace ZENDATRO.Phoenix.Object.CAD
     public class CADStackList
     {
         /// <summary>
-        /// Taken by the loop-based lookups, removals and the snapshot. Add and the indexer do not
+        /// Taken by Add, the loop-based lookups, removals and the snapshot. The indexer does not
         /// take it, and the inner List&lt;T&gt; is not synchronized.
         /// </summary>
         private System.Object objLock;
@@ -54,7 +54,7 @@ namespace ZENDATRO.Phoenix.Object.CAD
             {
                 if (objCADStack != null)
                 {
-                    this.objCADStackList.Add(objCADStack);
+                    lock (objLock) this.objCADStackList.Add(objCADStack);
                 }
             }
             

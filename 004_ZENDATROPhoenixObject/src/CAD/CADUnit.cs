@@ -196,6 +196,7 @@ namespace ZENDATRO.Phoenix.Object.CAD
             _IsTrigger = short.MinValue;
             _TrigVal = null;
             _RvdPFID = long.MinValue;
+            _CurSpeed = decimal.MinValue;
             _Recommend = short.MinValue;
             _PF1FullName = string.Empty;
             _PF2FullName = string.Empty;
@@ -989,6 +990,9 @@ namespace ZENDATRO.Phoenix.Object.CAD
             o.IsUnitHeld = this.IsUnitHeld;
             o.CurSpeed = this.CurSpeed;
             o.Recommend = this.Recommend;
+            o.CFSDesc = this.CFSDesc;
+            o.IsSupervisor = this.IsSupervisor;
+            o.WDAGroup = this.WDAGroup;
 
             // Held-call entries are copied only when the copy's IsUnitHeld is exactly 1. For any
             // other value, including the short.MinValue unset marker, the clone's

@@ -8,8 +8,8 @@ namespace ZENDATRO.Phoenix.Object.CAD
 {
     /// <summary>
     /// Holds CADUnit entries with lookups by UnitID or UnitRef, hold and incident checks, and
-    /// filtered copies. Most reads and removals take objLock, but Add, Count and the indexer do
-    /// not, so callers that add from another thread are not serialized against them.
+    /// filtered copies. Add and most reads and removals take objLock, but Count and the indexer
+    /// do not.
     /// </summary>
     public class CADUnitList
     {
@@ -44,7 +44,7 @@ namespace ZENDATRO.Phoenix.Object.CAD
                 // A null unit is dropped without notice, so Count only grows for non-null entries.
                 if (objCADUnit != null)
                 {
-                    objCADUnitList.Add(objCADUnit);
+                    lock (objLock) objCADUnitList.Add(objCADUnit);
                 }
             }
             catch (Exception Ex)

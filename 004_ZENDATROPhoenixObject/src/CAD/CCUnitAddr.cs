@@ -29,7 +29,7 @@ namespace ZENDATRO.Phoenix.Object.CAD
             _JurisID = int.MinValue;
             // GcType starts as "0", not null, so GcTypeIsNull is false on a new instance.
             _GcType = "0";
-            _IntSeqNo = 0;
+            _IntSeqNo = short.MinValue;
             _Location = null;
             _StreetID = long.MinValue;
             _IntStreetID = long.MinValue;

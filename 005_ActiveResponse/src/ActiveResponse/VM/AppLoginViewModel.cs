@@ -498,6 +498,7 @@ namespace ActiveResponse.VM
                     UserName = null;
                     Password = null;
                     NotifyUIToRefresh();
+                    LoginNotificationend();
 				}
 				else
 				{
@@ -564,10 +565,11 @@ namespace ActiveResponse.VM
 		{
 			try
 			{
-				WebClient webClient = new WebClient();
-				var DownloadData = webClient.DownloadData(filePath);
-				webClient.Dispose();
-				return DownloadData;
+				using (WebClient webClient = new WebClient())
+				{
+					var DownloadData = webClient.DownloadData(filePath);
+					return DownloadData;
+				}
 			}
 			catch(Exception )
 			{
@@ -589,8 +591,8 @@ namespace ActiveResponse.VM
 
 		#region GetDeptName
 		/// <summary>
-		/// All errors are swallowed, so DeptName keeps its previous value. A null objCurLogOn also
-		/// ends up here.
+		/// On any error, a null objCurLogOn included, DeptName is left empty rather than keeping the
+		/// previous user's value.
 		/// </summary>
 		public void GetDeptName()
 		{
@@ -601,6 +603,7 @@ namespace ActiveResponse.VM
 			}
 			catch (Exception)
 			{
+				AppGlobal.DeptName = new string[2];
 			}
 		}
 		#endregion GetDeptName
@@ -651,6 +654,8 @@ namespace ActiveResponse.VM
 
 		public void LoginNotificationend()
 		{
+			// The busy state ends with the notification, on failures as well as on success.
+			IsUserLoginInProgress = false;
 			InvokeOnMainThread(() => { if (evtLoginNotificationstop != null) { evtLoginNotificationstop(); } });
 		}
 

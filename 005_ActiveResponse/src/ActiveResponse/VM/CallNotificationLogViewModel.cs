@@ -207,7 +207,7 @@ namespace ActiveResponse.VM
 
             if (timer != null)
             {
-                timer.Elapsed -= TimerOnTick;
+                timer.Elapsed -= HandleElapsed;
                 timer.Stop();
                 timer.Dispose();
                 timer = null;

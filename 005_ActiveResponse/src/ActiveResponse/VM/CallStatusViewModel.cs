@@ -25,10 +25,10 @@ namespace ActiveResponse.VM
         {
             try
             {
-                // Coordinates are read only while someone is logged on; otherwise they stay 0. Any
-                // exception in this constructor is dropped, and later properties keep their
-                // defaults.
-                if (AppGlobal.objCurLogOn != null)
+                // Coordinates are read only while someone is logged on and an incident is current;
+                // otherwise they stay 0. Any exception in this constructor is dropped, and later
+                // properties keep their defaults.
+                if (AppGlobal.objCurLogOn != null && AppGlobal.objCADInc != null)
                 {
 
                     this.IncLat = AppGlobal.objCADInc.Latitude;

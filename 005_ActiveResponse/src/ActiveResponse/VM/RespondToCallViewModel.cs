@@ -418,14 +418,14 @@ namespace ActiveResponse.VM
                     {
                         // The match ignores case because of ToUpper. An invalid incident id is
                         // reported as a closed call and sets CallAlreadyClosed.
-                        if (args.Item2.Message.ToUpper().Contains("INVALID INCIDENT ID"))
+                        if (args.Item2 != null && args.Item2.Message.ToUpper().Contains("INVALID INCIDENT ID"))
                         {
                             CallAlreadyClosed = true;
                             NotityErrorToUI("Call already closed.");
                         }
                         else
                         {
-                            NotityErrorToUI(args.Item2.Message);
+                            NotityErrorToUI(args.Item2 != null ? args.Item2.Message : "Error loding incident details.");
                         }
                     }
                 }
@@ -491,11 +491,18 @@ namespace ActiveResponse.VM
                 NotifyLoadIncStarted();
                 MvxAsyncDispatcher.BeginAsync(() =>
                 {
-                    _IncidentID = AppGlobal.curCADStack.IncidentID;
-                    objFireStationBL = new FireStationBL();
-                    objFireStationList = objFireStationBL.SelectFireStations(AppGlobal.objCurLogOn.iJurisID, ExcludeList);
-                    objFireStationBL = null;
-                    NotifyRespondCodedList();
+                    try
+                    {
+                        _IncidentID = AppGlobal.curCADStack.IncidentID;
+                        objFireStationBL = new FireStationBL();
+                        objFireStationList = objFireStationBL.SelectFireStations(AppGlobal.objCurLogOn.iJurisID, ExcludeList);
+                        objFireStationBL = null;
+                        NotifyRespondCodedList();
+                    }
+                    catch (Exception)
+                    {
+                        NotityErrorToUI("Error loading stations");
+                    }
                 });
             }
             catch (Exception ex)
@@ -574,13 +581,13 @@ namespace ActiveResponse.VM
                     // The server text is cut to start at "Personnel", and a sign-out hint is
                     // added. For example, "Error: Personnel already working on unit E1" becomes
                     // "Personnel already working on unit E1\nSignout from the unit and try again".
-                    if (args.Item2.Message.Contains("Personnel already working on unit"))
+                    if (args.Item2 != null && args.Item2.Message.Contains("Personnel already working on unit"))
                     {
                         NotityErrorToUI(args.Item2.Message.Substring(args.Item2.Message.IndexOf("Personnel")) + "\nSignout from the unit and try again");
                     }
                     else
                     {
-                        NotityErrorToUI(args.Item2.Message);
+                        NotityErrorToUI(args.Item2 != null ? args.Item2.Message : "Failed to respond to the station");
                     }
                 }
                 else
@@ -616,6 +623,7 @@ namespace ActiveResponse.VM
             }
             catch (Exception ex)
             {
+                NotityErrorToUI(ex.Message);
             }
 
         }
@@ -755,7 +763,7 @@ namespace ActiveResponse.VM
                         // The coordinates come from the first address only.
                         IncLat = objCADIncInfoList.objCADAddrList[0].Latitude;
                         IncLon = objCADIncInfoList.objCADAddrList[0].Longitude;
-                        if (string.IsNullOrEmpty(AppGlobal.objCADInc.Location))
+                        if (AppGlobal.objCADInc == null || string.IsNullOrEmpty(AppGlobal.objCADInc.Location))
                         {
                             if (objCADIncInfoList.objCADAddrList != null && objCADIncInfoList.objCADAddrList.Count > 0)
                             {
@@ -781,7 +789,7 @@ namespace ActiveResponse.VM
                         AppGlobal.objCADInc.Location = Location;
                     }
                     //#ShortcutAddressValidation... END
-                    if (AppGlobal.objCADInc.LatitudeIsNull && AppGlobal.objCADInc.LongitudeIsNull || AppGlobal.objCADInc.LocationIsNull)
+                    if (AppGlobal.objCADInc != null && (AppGlobal.objCADInc.LatitudeIsNull && AppGlobal.objCADInc.LongitudeIsNull || AppGlobal.objCADInc.LocationIsNull))
                     {
                         // Reached when latitude and longitude are both null, or when the location
                         // is null (&& binds tighter than ||). NearLocation then comes from the
@@ -813,10 +821,11 @@ namespace ActiveResponse.VM
                         PhNbr = objCADIncInfoList.objCADNames[0].PhoneNbr;
                         CallerName = objCADIncInfoList.objCADNames[0].FullName;
                     }
-                    // Dispatched and ExcludeList are cleared before rebuilding, so a reload starts
-                    // them fresh.
+                    // Dispatched, ExcludeList and Cmts are cleared before rebuilding, so a reload
+                    // starts them fresh.
                     Dispatched = null;
                     ExcludeList = null;
+                    Cmts = null;
                     // objFireStationList is rebuilt only when the call has stations; otherwise the
                     // earlier list stays.
                     if (objCADIncInfoList.objCADFireStationList != null && objCADIncInfoList.objCADFireStationList.Count > 0)
@@ -970,7 +979,6 @@ namespace ActiveResponse.VM
         {
             try
             {
-                ErrorMsg = "Responded to the Station with the status ";
                 InvokeOnMainThread(() =>
                 {
                     if (evtRespondToCallFinished != null)

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -330,7 +331,7 @@ namespace ActiveResponse.VM
                 objActiveResponse_WSInt.arsSendNotificationCompleted -= HandleSendTestNotificationCompleted;
                 if (!args.Item1 || args.Item2 != null)
                 {
-                    DoNotAllowSetting(args.Item2.Message);
+                    DoNotAllowSetting(args.Item2 != null ? args.Item2.Message : "Unable to send the test notification. Please try again.");
 
                 }
                 else
@@ -485,14 +486,14 @@ namespace ActiveResponse.VM
                 objActiveResponse_WSInt.arsUpdateReceiveNotificationStatusCompleted -= HandlearsUpdateReceiveNotificationStatusCompleted;
                 if (!args.Item1 || args.Item2 != null)
                 {
-                    DoNotAllowSetting(args.Item2.Message);
+                    DoNotAllowSetting(args.Item2 != null ? args.Item2.Message : "Unable to updated the status to server. Please try again.");
 
                 }
                 else if ((bool)args.Item3)
                 {
                     // Item3 carries the server's boolean answer. True ends the progress display;
                     // false is reported as a failure.
-                    DownloadNotificationend();
+                    NotifyDNDStatusUpdateToUI();
 
                 }
                 else
@@ -610,8 +611,8 @@ namespace ActiveResponse.VM
                                 AppGlobal.TerminalName = TerminalName.Trim();
                                 AppGlobal.InstanceDBName = InstanceDBName.Trim();
 
-                                AppGlobal.Latitude = !string.IsNullOrEmpty(Latitude) ? Convert.ToDouble(Latitude) : Convert.ToDouble("39.9496");
-                                AppGlobal.Longitude = !string.IsNullOrEmpty(Longitude) ? Convert.ToDouble(Longitude) : Convert.ToDouble("-74.9520");
+                                AppGlobal.Latitude = !string.IsNullOrEmpty(Latitude) ? Convert.ToDouble(Latitude, CultureInfo.InvariantCulture) : Convert.ToDouble("39.9496", CultureInfo.InvariantCulture);
+                                AppGlobal.Longitude = !string.IsNullOrEmpty(Longitude) ? Convert.ToDouble(Longitude, CultureInfo.InvariantCulture) : Convert.ToDouble("-74.9520", CultureInfo.InvariantCulture);
 
                                 // Navigation follows only when every value converted.
                                 InvokeOnMainThread(() =>
@@ -734,7 +735,7 @@ namespace ActiveResponse.VM
 
         /// <summary>
         /// Deletes the local file before downloading, so a failed download leaves no local
-        /// database. Returns true whenever bytes arrived.
+        /// database. Returns true only when bytes arrived and were written.
         /// </summary>
         public bool DatabaseCreation(string DBPath)
         {
@@ -756,6 +757,7 @@ namespace ActiveResponse.VM
                     catch (Exception ex)
                     {
                         DoNotAllowSetting("DownloadSqlitefile error: " + ex.Message);
+                        return false;
                     }
                     return true;
                 }
@@ -816,7 +818,6 @@ namespace ActiveResponse.VM
             {
 
                 bData = client.DownloadData(filePath);
-                client.Dispose();
             }
 
             catch (Exception ex)
@@ -827,6 +828,7 @@ namespace ActiveResponse.VM
             }
             finally
             {
+                client.Dispose();
                 client = null;
             }
             return bData;

@@ -272,9 +272,8 @@ namespace ActiveResponse.WSInterface
 			// notification address updates.
 			if (swsRetrieveUpdateaddressCompleted != null)
 			{
-				// On error the result reported is true, the same value as a success, so callers
-				// must check Item2 rather than Item3.
-				swsRetrieveUpdateaddressCompleted(new Tuple<bool, System.Exception, object>(!args.Cancelled, args.Error, args.Error == null ? args.Result : true));
+				// A failed update reports false, so Item3 is always a bool for this event.
+				swsRetrieveUpdateaddressCompleted(new Tuple<bool, System.Exception, object>(!args.Cancelled, args.Error, args.Error == null ? args.Result : false));
 			}
 		}
 		//======================================================================		
@@ -300,9 +299,8 @@ namespace ActiveResponse.WSInterface
             Console.WriteLine("GPS updated to server");
             if (arsUpdateTerminalDeviceLocationCompleted != null)
             {
-                // On error the result is true, as in the notification address update, so Item2 is
-                // the only failure signal.
-                arsUpdateTerminalDeviceLocationCompleted(new Tuple<bool, System.Exception, object>(!args.Cancelled, args.Error, args.Error == null ? args.Result : true));
+                // A failed update reports false, as in the notification address update.
+                arsUpdateTerminalDeviceLocationCompleted(new Tuple<bool, System.Exception, object>(!args.Cancelled, args.Error, args.Error == null ? args.Result : false));
             }
         }
         //======================================================================		
