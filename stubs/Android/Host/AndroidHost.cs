@@ -82,12 +82,12 @@ namespace Android.Host
             return 0;
         }
 
-        /// <summary>The app as the repository builds it: 003_ActiveResponseMonoAndroid/bin/Debug/net48, above this program.</summary>
+        /// <summary>The app as the repository builds it: ActiveResponse.MonoAndroid/bin/Debug/net48, above this program.</summary>
         private static string FindApp()
         {
             for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null; d = d.Parent)
             {
-                string file = Path.Combine(d.FullName, "003_ActiveResponseMonoAndroid", "bin", "Debug", "net48", "ActiveResponse.MonoAndroid.dll");
+                string file = Path.Combine(d.FullName, "ActiveResponse.MonoAndroid", "bin", "Debug", "net48", "ActiveResponse.MonoAndroid.dll");
                 if (File.Exists(file)) return file;
             }
             throw new FileNotFoundException("ActiveResponse.MonoAndroid.dll not found; give --app <path>");
