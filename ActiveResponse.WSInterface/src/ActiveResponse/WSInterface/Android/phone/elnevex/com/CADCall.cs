@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using System.Xml.Serialization;
 
 namespace ActiveResponse.WSInterface.Android.phone.elnevex.com
 {
