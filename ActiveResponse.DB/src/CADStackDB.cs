@@ -30,50 +30,50 @@ namespace ActiveResponse.DB
                 DALParamList objParamList = new DALParamList();
                 // Every value is paired with its IsNull flag, so a field left unset on CADStack
                 // travels to the DAL marked as such instead of as its default value.
-                objParamList.Add("StkNbr", (object)objCADStack.StkNbr, objCADStack.StkNbrIsNull);
-                objParamList.Add("StackStatus", (object)objCADStack.StackStatus, objCADStack.StackStatusIsNull);
-                objParamList.Add("ProductID", (object)objCADStack.ProductID, objCADStack.ProductIDIsNull);
-                objParamList.Add("SbJurisID", (object)objCADStack.SbJurisID, objCADStack.SbJurisIDIsNull);
-                objParamList.Add("IncidentID", (object)objCADStack.IncidentID, objCADStack.IncidentIDIsNull);
-                objParamList.Add("CADNo", (object)objCADStack.CADNo, objCADStack.CADNoIsNull);
-                objParamList.Add("IsNewInfo", (object)objCADStack.IsNewInfo, objCADStack.IsNewInfoIsNull);
+                objParamList.Add("StkNbr", objCADStack.StkNbr, objCADStack.StkNbrIsNull);
+                objParamList.Add("StackStatus", objCADStack.StackStatus, objCADStack.StackStatusIsNull);
+                objParamList.Add("ProductID", objCADStack.ProductID, objCADStack.ProductIDIsNull);
+                objParamList.Add("SbJurisID", objCADStack.SbJurisID, objCADStack.SbJurisIDIsNull);
+                objParamList.Add("IncidentID", objCADStack.IncidentID, objCADStack.IncidentIDIsNull);
+                objParamList.Add("CADNo", objCADStack.CADNo, objCADStack.CADNoIsNull);
+                objParamList.Add("IsNewInfo", objCADStack.IsNewInfo, objCADStack.IsNewInfoIsNull);
 
                 // Only RptDttm is tagged with DALDBType.DateTime. ReminderDttm goes through with
                 // no explicit type.
-                objParamList.Add("RptDttm", (object)objCADStack.RptDttm, objCADStack.RptDttmIsNull, DALDBType.DateTime);
-                objParamList.Add("DPPri", (object)objCADStack.DPPri, objCADStack.DPPriIsNull);
-                objParamList.Add("CFSCode", (object)objCADStack.CFSCode, objCADStack.CFSCodeIsNull);
-                objParamList.Add("Alarm", (object)objCADStack.Alarm, objCADStack.AlarmIsNull);
-                objParamList.Add("SubAlarm", (object)objCADStack.SubAlarm, objCADStack.SubAlarmIsNull);
-                objParamList.Add("Location", (object)objCADStack.Location, objCADStack.LocationIsNull);
-                objParamList.Add("Cmt", (object)objCADStack.Cmt, objCADStack.CmtIsNull);
-                objParamList.Add("PatrolArea", (object)objCADStack.PatrolArea, objCADStack.PatrolAreaIsNull);
-                objParamList.Add("SubZone", (object)objCADStack.SubZone, objCADStack.SubZoneIsNull);
-                objParamList.Add("Latitude", (object)objCADStack.Latitude, objCADStack.LatitudeIsNull);
-                objParamList.Add("Longitude", (object)objCADStack.Longitude, objCADStack.LongitudeIsNull);
-                objParamList.Add("Route", (object)objCADStack.Route, objCADStack.RouteIsNull);
-                objParamList.Add("AlertTm", (object)objCADStack.AlertTm, objCADStack.AlertTmIsNull);
-                objParamList.Add("AlertOK", (object)objCADStack.AlertOK, objCADStack.AlertOKIsNull);
-                objParamList.Add("ReminderDttm", (object)objCADStack.ReminderDttm, objCADStack.ReminderDttmIsNull);
-                objParamList.Add("IsCancelled", (object)objCADStack.IsCancelled, objCADStack.IsCancelledIsNull);
-                objParamList.Add("CtPFID", (object)objCADStack.CtPFID, objCADStack.CtPFIDIsNull);
-                objParamList.Add("StationID", (object)objCADStack.StationID, objCADStack.StationIDIsNull);
-                objParamList.Add("CallCnt", (object)objCADStack.CallCnt, objCADStack.CallCntIsNull);
-                objParamList.Add("NearJurisID", (object)objCADStack.NearJurisID, objCADStack.NearJurisIDIsNull);
-                objParamList.Add("NearLocation", (object)objCADStack.NearLocation, objCADStack.NearLocationIsNull);
-                objParamList.Add("NearGcType", (object)objCADStack.NearGcType, objCADStack.NearGcTypeIsNull);
-                objParamList.Add("NearStreetID", (object)objCADStack.NearStreetID, objCADStack.NearStreetIDIsNull);
-                objParamList.Add("NearIntStreetID", (object)objCADStack.NearIntStreetID, objCADStack.NearIntStreetIDIsNull);
-                objParamList.Add("NearIntSeqNo", (object)objCADStack.NearIntSeqNo, objCADStack.NearIntSeqNoIsNull);
-                objParamList.Add("NearPremise", (object)objCADStack.NearPremise, objCADStack.NearPremiseIsNull);
-                objParamList.Add("NearAptNo", (object)objCADStack.NearAptNo, objCADStack.NearAptNoIsNull);
-                objParamList.Add("DpRoute", (object)objCADStack.DpRoute, objCADStack.DpRouteIsNull);
-                objParamList.Add("IsUnitHeld", (object)objCADStack.IsUnitHeld, objCADStack.IsUnitHeldIsNull);
-                objParamList.Add("HeldUnits", (object)objCADStack.HeldUnits, objCADStack.HeldUnitsIsNull);
-                objParamList.Add("RvdPFID", (object)objCADStack.RvdPFID, objCADStack.RvdPFIDIsNull);
+                objParamList.Add("RptDttm", objCADStack.RptDttm, objCADStack.RptDttmIsNull, DALDBType.DateTime);
+                objParamList.Add("DPPri", objCADStack.DPPri, objCADStack.DPPriIsNull);
+                objParamList.Add("CFSCode", objCADStack.CFSCode, objCADStack.CFSCodeIsNull);
+                objParamList.Add("Alarm", objCADStack.Alarm, objCADStack.AlarmIsNull);
+                objParamList.Add("SubAlarm", objCADStack.SubAlarm, objCADStack.SubAlarmIsNull);
+                objParamList.Add("Location", objCADStack.Location, objCADStack.LocationIsNull);
+                objParamList.Add("Cmt", objCADStack.Cmt, objCADStack.CmtIsNull);
+                objParamList.Add("PatrolArea", objCADStack.PatrolArea, objCADStack.PatrolAreaIsNull);
+                objParamList.Add("SubZone", objCADStack.SubZone, objCADStack.SubZoneIsNull);
+                objParamList.Add("Latitude", objCADStack.Latitude, objCADStack.LatitudeIsNull);
+                objParamList.Add("Longitude", objCADStack.Longitude, objCADStack.LongitudeIsNull);
+                objParamList.Add("Route", objCADStack.Route, objCADStack.RouteIsNull);
+                objParamList.Add("AlertTm", objCADStack.AlertTm, objCADStack.AlertTmIsNull);
+                objParamList.Add("AlertOK", objCADStack.AlertOK, objCADStack.AlertOKIsNull);
+                objParamList.Add("ReminderDttm", objCADStack.ReminderDttm, objCADStack.ReminderDttmIsNull);
+                objParamList.Add("IsCancelled", objCADStack.IsCancelled, objCADStack.IsCancelledIsNull);
+                objParamList.Add("CtPFID", objCADStack.CtPFID, objCADStack.CtPFIDIsNull);
+                objParamList.Add("StationID", objCADStack.StationID, objCADStack.StationIDIsNull);
+                objParamList.Add("CallCnt", objCADStack.CallCnt, objCADStack.CallCntIsNull);
+                objParamList.Add("NearJurisID", objCADStack.NearJurisID, objCADStack.NearJurisIDIsNull);
+                objParamList.Add("NearLocation", objCADStack.NearLocation, objCADStack.NearLocationIsNull);
+                objParamList.Add("NearGcType", objCADStack.NearGcType, objCADStack.NearGcTypeIsNull);
+                objParamList.Add("NearStreetID", objCADStack.NearStreetID, objCADStack.NearStreetIDIsNull);
+                objParamList.Add("NearIntStreetID", objCADStack.NearIntStreetID, objCADStack.NearIntStreetIDIsNull);
+                objParamList.Add("NearIntSeqNo", objCADStack.NearIntSeqNo, objCADStack.NearIntSeqNoIsNull);
+                objParamList.Add("NearPremise", objCADStack.NearPremise, objCADStack.NearPremiseIsNull);
+                objParamList.Add("NearAptNo", objCADStack.NearAptNo, objCADStack.NearAptNoIsNull);
+                objParamList.Add("DpRoute", objCADStack.DpRoute, objCADStack.DpRouteIsNull);
+                objParamList.Add("IsUnitHeld", objCADStack.IsUnitHeld, objCADStack.IsUnitHeldIsNull);
+                objParamList.Add("HeldUnits", objCADStack.HeldUnits, objCADStack.HeldUnitsIsNull);
+                objParamList.Add("RvdPFID", objCADStack.RvdPFID, objCADStack.RvdPFIDIsNull);
                 // The column is named CFSDesc while the property is CFSDescr; keep the two apart
                 // when renaming either one.
-                objParamList.Add("CFSDesc", (object)objCADStack.CFSDescr, objCADStack.CFSDescrIsNull);
+                objParamList.Add("CFSDesc", objCADStack.CFSDescr, objCADStack.CFSDescrIsNull);
                 objDAL.Insert("CADStack", objParamList);
             }
             catch (ZENDATROException ex)
@@ -100,49 +100,49 @@ namespace ActiveResponse.DB
                 DALParamList objParamList = new DALParamList();
                 // StkNbr is both written and used as the key below. The value written is the same
                 // one being matched, so the key never changes through Update.
-                objParamList.Add("StkNbr", (object)objCADStack.StkNbr, objCADStack.StkNbrIsNull);
-                objParamList.Add("StackStatus", (object)objCADStack.StackStatus, objCADStack.StackStatusIsNull);
-                objParamList.Add("ProductID", (object)objCADStack.ProductID, objCADStack.ProductIDIsNull);
-                objParamList.Add("SbJurisID", (object)objCADStack.SbJurisID, objCADStack.SbJurisIDIsNull);
-                objParamList.Add("IncidentID", (object)objCADStack.IncidentID, objCADStack.IncidentIDIsNull);
-                objParamList.Add("CADNo", (object)objCADStack.CADNo, objCADStack.CADNoIsNull);
-                objParamList.Add("IsNewInfo", (object)objCADStack.IsNewInfo, objCADStack.IsNewInfoIsNull);
+                objParamList.Add("StkNbr", objCADStack.StkNbr, objCADStack.StkNbrIsNull);
+                objParamList.Add("StackStatus", objCADStack.StackStatus, objCADStack.StackStatusIsNull);
+                objParamList.Add("ProductID", objCADStack.ProductID, objCADStack.ProductIDIsNull);
+                objParamList.Add("SbJurisID", objCADStack.SbJurisID, objCADStack.SbJurisIDIsNull);
+                objParamList.Add("IncidentID", objCADStack.IncidentID, objCADStack.IncidentIDIsNull);
+                objParamList.Add("CADNo", objCADStack.CADNo, objCADStack.CADNoIsNull);
+                objParamList.Add("IsNewInfo", objCADStack.IsNewInfo, objCADStack.IsNewInfoIsNull);
 
-                objParamList.Add("RptDttm", (object)objCADStack.RptDttm, objCADStack.RptDttmIsNull, DALDBType.DateTime);
-                objParamList.Add("DPPri", (object)objCADStack.DPPri, objCADStack.DPPriIsNull);
-                objParamList.Add("CFSCode", (object)objCADStack.CFSCode, objCADStack.CFSCodeIsNull);
-                objParamList.Add("Alarm", (object)objCADStack.Alarm, objCADStack.AlarmIsNull);
-                objParamList.Add("SubAlarm", (object)objCADStack.SubAlarm, objCADStack.SubAlarmIsNull);
-                objParamList.Add("Location", (object)objCADStack.Location, objCADStack.LocationIsNull);
-                objParamList.Add("Cmt", (object)objCADStack.Cmt, objCADStack.CmtIsNull);
-                objParamList.Add("PatrolArea", (object)objCADStack.PatrolArea, objCADStack.PatrolAreaIsNull);
-                objParamList.Add("SubZone", (object)objCADStack.SubZone, objCADStack.SubZoneIsNull);
-                objParamList.Add("Latitude", (object)objCADStack.Latitude, objCADStack.LatitudeIsNull);
-                objParamList.Add("Longitude", (object)objCADStack.Longitude, objCADStack.LongitudeIsNull);
-                objParamList.Add("Route", (object)objCADStack.Route, objCADStack.RouteIsNull);
-                objParamList.Add("AlertTm", (object)objCADStack.AlertTm, objCADStack.AlertTmIsNull);
-                objParamList.Add("AlertOK", (object)objCADStack.AlertOK, objCADStack.AlertOKIsNull);
-                objParamList.Add("ReminderDttm", (object)objCADStack.ReminderDttm, objCADStack.ReminderDttmIsNull);
-                objParamList.Add("IsCancelled", (object)objCADStack.IsCancelled, objCADStack.IsCancelledIsNull);
-                objParamList.Add("CtPFID", (object)objCADStack.CtPFID, objCADStack.CtPFIDIsNull);
-                objParamList.Add("StationID", (object)objCADStack.StationID, objCADStack.StationIDIsNull);
-                objParamList.Add("CallCnt", (object)objCADStack.CallCnt, objCADStack.CallCntIsNull);
-                objParamList.Add("NearJurisID", (object)objCADStack.NearJurisID, objCADStack.NearJurisIDIsNull);
-                objParamList.Add("NearLocation", (object)objCADStack.NearLocation, objCADStack.NearLocationIsNull);
-                objParamList.Add("NearGcType", (object)objCADStack.NearGcType, objCADStack.NearGcTypeIsNull);
-                objParamList.Add("NearStreetID", (object)objCADStack.NearStreetID, objCADStack.NearStreetIDIsNull);
-                objParamList.Add("NearIntStreetID", (object)objCADStack.NearIntStreetID, objCADStack.NearIntStreetIDIsNull);
-                objParamList.Add("NearIntSeqNo", (object)objCADStack.NearIntSeqNo, objCADStack.NearIntSeqNoIsNull);
-                objParamList.Add("NearPremise", (object)objCADStack.NearPremise, objCADStack.NearPremiseIsNull);
-                objParamList.Add("NearAptNo", (object)objCADStack.NearAptNo, objCADStack.NearAptNoIsNull);
-                objParamList.Add("DpRoute", (object)objCADStack.DpRoute, objCADStack.DpRouteIsNull);
-                objParamList.Add("IsUnitHeld", (object)objCADStack.IsUnitHeld, objCADStack.IsUnitHeldIsNull);
-                objParamList.Add("HeldUnits", (object)objCADStack.HeldUnits, objCADStack.HeldUnitsIsNull);
-                objParamList.Add("RvdPFID", (object)objCADStack.RvdPFID, objCADStack.RvdPFIDIsNull);
+                objParamList.Add("RptDttm", objCADStack.RptDttm, objCADStack.RptDttmIsNull, DALDBType.DateTime);
+                objParamList.Add("DPPri", objCADStack.DPPri, objCADStack.DPPriIsNull);
+                objParamList.Add("CFSCode", objCADStack.CFSCode, objCADStack.CFSCodeIsNull);
+                objParamList.Add("Alarm", objCADStack.Alarm, objCADStack.AlarmIsNull);
+                objParamList.Add("SubAlarm", objCADStack.SubAlarm, objCADStack.SubAlarmIsNull);
+                objParamList.Add("Location", objCADStack.Location, objCADStack.LocationIsNull);
+                objParamList.Add("Cmt", objCADStack.Cmt, objCADStack.CmtIsNull);
+                objParamList.Add("PatrolArea", objCADStack.PatrolArea, objCADStack.PatrolAreaIsNull);
+                objParamList.Add("SubZone", objCADStack.SubZone, objCADStack.SubZoneIsNull);
+                objParamList.Add("Latitude", objCADStack.Latitude, objCADStack.LatitudeIsNull);
+                objParamList.Add("Longitude", objCADStack.Longitude, objCADStack.LongitudeIsNull);
+                objParamList.Add("Route", objCADStack.Route, objCADStack.RouteIsNull);
+                objParamList.Add("AlertTm", objCADStack.AlertTm, objCADStack.AlertTmIsNull);
+                objParamList.Add("AlertOK", objCADStack.AlertOK, objCADStack.AlertOKIsNull);
+                objParamList.Add("ReminderDttm", objCADStack.ReminderDttm, objCADStack.ReminderDttmIsNull);
+                objParamList.Add("IsCancelled", objCADStack.IsCancelled, objCADStack.IsCancelledIsNull);
+                objParamList.Add("CtPFID", objCADStack.CtPFID, objCADStack.CtPFIDIsNull);
+                objParamList.Add("StationID", objCADStack.StationID, objCADStack.StationIDIsNull);
+                objParamList.Add("CallCnt", objCADStack.CallCnt, objCADStack.CallCntIsNull);
+                objParamList.Add("NearJurisID", objCADStack.NearJurisID, objCADStack.NearJurisIDIsNull);
+                objParamList.Add("NearLocation", objCADStack.NearLocation, objCADStack.NearLocationIsNull);
+                objParamList.Add("NearGcType", objCADStack.NearGcType, objCADStack.NearGcTypeIsNull);
+                objParamList.Add("NearStreetID", objCADStack.NearStreetID, objCADStack.NearStreetIDIsNull);
+                objParamList.Add("NearIntStreetID", objCADStack.NearIntStreetID, objCADStack.NearIntStreetIDIsNull);
+                objParamList.Add("NearIntSeqNo", objCADStack.NearIntSeqNo, objCADStack.NearIntSeqNoIsNull);
+                objParamList.Add("NearPremise", objCADStack.NearPremise, objCADStack.NearPremiseIsNull);
+                objParamList.Add("NearAptNo", objCADStack.NearAptNo, objCADStack.NearAptNoIsNull);
+                objParamList.Add("DpRoute", objCADStack.DpRoute, objCADStack.DpRouteIsNull);
+                objParamList.Add("IsUnitHeld", objCADStack.IsUnitHeld, objCADStack.IsUnitHeldIsNull);
+                objParamList.Add("HeldUnits", objCADStack.HeldUnits, objCADStack.HeldUnitsIsNull);
+                objParamList.Add("RvdPFID", objCADStack.RvdPFID, objCADStack.RvdPFIDIsNull);
                 DALWhereList objWhereList = new DALWhereList();
                 // Rows are matched on StkNbr alone, so the caller must load or set StkNbr before
                 // calling.
-                objWhereList.Add("StkNbr", Belrinia.Global.Device.DAL.Operator.Equal, (object)objCADStack.StkNbr);
+                objWhereList.Add("StkNbr", Operator.Equal, objCADStack.StkNbr);
                 objDAL.Update("CADStack", objParamList, objWhereList);
             }
             catch (ZENDATROException ex)
@@ -166,7 +166,7 @@ namespace ActiveResponse.DB
             try
             {
                 DALWhereList whereList = new DALWhereList();
-                whereList.Add("StkNbr", Belrinia.Global.Device.DAL.Operator.Equal, (object)StkNbr);
+                whereList.Add("StkNbr", Operator.Equal, StkNbr);
                 objDAL.Delete("CADStack", whereList);
             }
             catch (ZENDATROException ex)
@@ -217,7 +217,7 @@ namespace ActiveResponse.DB
             try
             {
                 DALWhereList objWhereList = new DALWhereList();
-                objWhereList.Add("StkNbr", Belrinia.Global.Device.DAL.Operator.Equal, (object)StkNbr);
+                objWhereList.Add("StkNbr", Operator.Equal, StkNbr);
                 dr = objDAL.GetCursor("CADStack", columnList, objWhereList);
                 if (dr != null)
                 {
@@ -362,7 +362,7 @@ namespace ActiveResponse.DB
                 // but not yet committed.
                 objDAL.Begin(IsolationLevel.ReadUncommitted);
                 DALWhereList objWhereList = new DALWhereList();
-                objWhereList.Add("IncidentID", Belrinia.Global.Device.DAL.Operator.Equal, (object)IncidentID);
+                objWhereList.Add("IncidentID", Operator.Equal, IncidentID);
                 dr = objDAL.GetCursor("CADStack", columnList, objWhereList);
                 if (dr != null)
                 {
@@ -657,7 +657,6 @@ namespace ActiveResponse.DB
                     deptName = new string[2];
                     while (dr.Read())
                     {
-                        CADName objCADName = new CADName();
                         if (!dr.IsDBNull(0))
                             deptName[0] = dr.GetString(0);
                         if (!dr.IsDBNull(1))
