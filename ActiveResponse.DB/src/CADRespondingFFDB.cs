@@ -229,7 +229,7 @@ namespace ActiveResponse.DB
 						objCADRespondingFF.JurisID = reader.GetInt32(1);
 					if (!reader.IsDBNull(2))
 						objCADRespondingFF.PFID = reader.GetInt64(2);
-					if (DALUtil.IsValueNull(reader.GetValue(3)))
+					if (DALUtil.HasValue(reader.GetValue(3)))
 						objCADRespondingFF.RespondDttm = Convert.ToDateTime(reader.GetValue(3));
 					if (!reader.IsDBNull(4))
 						objCADRespondingFF.RespondLat = reader.GetDecimal(4);
@@ -245,7 +245,7 @@ namespace ActiveResponse.DB
 						objCADRespondingFF.DestinationLat = reader.GetDecimal(9);
 					if (!reader.IsDBNull(10))
 						objCADRespondingFF.DestinationLong = reader.GetDecimal(10);
-					if (DALUtil.IsValueNull(reader.GetValue(11)))
+					if (DALUtil.HasValue(reader.GetValue(11)))
 						objCADRespondingFF.EstArvialDttm = Convert.ToDateTime(reader.GetValue(11));
 					if (!reader.IsDBNull(12))
 						objCADRespondingFF.RespondStatus = reader.GetString(12);

@@ -248,7 +248,7 @@ namespace ActiveResponse.DB
                             objCADStack.CADNo = dr.GetInt64(5);
                         if (!dr.IsDBNull(6))
                             objCADStack.IsNewInfo = dr.GetInt16(6);
-                        if (DALUtil.IsValueNull(dr.GetValue(7)))
+                        if (DALUtil.HasValue(dr.GetValue(7)))
                             objCADStack.RptDttm = Convert.ToDateTime(dr.GetValue(7));
                         if (!dr.IsDBNull(8))
                             objCADStack.DPPri = dr.GetInt16(8);
@@ -306,7 +306,7 @@ namespace ActiveResponse.DB
                             objCADStack.NearAptNo = dr.GetString(32);
                         if (!dr.IsDBNull(33))
                             objCADStack.DpRoute = dr.GetString(33);
-                        if (DALUtil.IsValueNull(dr.GetValue(34)))
+                        if (DALUtil.HasValue(dr.GetValue(34)))
                             objCADStack.ReminderDttm = Convert.ToDateTime(dr.GetValue(34));
 
                         if (!dr.IsDBNull(35))
@@ -385,7 +385,7 @@ namespace ActiveResponse.DB
                             objCADStack.CADNo = dr.GetInt64(5);
                         if (!dr.IsDBNull(6))
                             objCADStack.IsNewInfo = dr.GetInt16(6);
-                        if (DALUtil.IsValueNull(dr.GetValue(7)))
+                        if (DALUtil.HasValue(dr.GetValue(7)))
                             objCADStack.RptDttm = Convert.ToDateTime(dr.GetValue(7));
                         if (!dr.IsDBNull(8))
                             objCADStack.DPPri = dr.GetInt16(8);
@@ -441,7 +441,7 @@ namespace ActiveResponse.DB
                             objCADStack.NearAptNo = dr.GetString(32);
                         if (!dr.IsDBNull(33))
                             objCADStack.DpRoute = dr.GetString(33);
-                        if (DALUtil.IsValueNull(dr.GetValue(34)))
+                        if (DALUtil.HasValue(dr.GetValue(34)))
                             objCADStack.ReminderDttm = Convert.ToDateTime(dr.GetValue(34));
 
                         if (!dr.IsDBNull(35))
@@ -528,7 +528,7 @@ namespace ActiveResponse.DB
                             objCADStack.CADNo = dr.GetInt64(5);
                         if (!dr.IsDBNull(6))
                             objCADStack.IsNewInfo = dr.GetInt16(6);
-                        if (DALUtil.IsValueNull(dr.GetValue(7)))
+                        if (DALUtil.HasValue(dr.GetValue(7)))
                             objCADStack.RptDttm = Convert.ToDateTime(dr.GetValue(7));
                         if (!dr.IsDBNull(8))
                             objCADStack.DPPri = dr.GetInt16(8);
@@ -584,7 +584,7 @@ namespace ActiveResponse.DB
                             objCADStack.NearAptNo = dr.GetString(32);
                         if (!dr.IsDBNull(33))
                             objCADStack.DpRoute = dr.GetString(33);
-                        if (DALUtil.IsValueNull(dr.GetValue(34)))
+                        if (DALUtil.HasValue(dr.GetValue(34)))
                             objCADStack.ReminderDttm = Convert.ToDateTime(dr.GetValue(34));
 
                         if (!dr.IsDBNull(35))

@@ -211,16 +211,16 @@ namespace ActiveResponse.DB
                         // separate object. Only the four selected columns are filled in.
                         objFS = new ZENDATRO.Phoenix.Object.Global.FireStation();
 
-                        if (DALUtil.IsValueNull(objReader.GetValue(0)))
+                        if (DALUtil.HasValue(objReader.GetValue(0)))
                             objFS.FireStationID = Convert.ToInt64(objReader.GetValue(0));
 
-                        if (DALUtil.IsValueNull(objReader.GetValue(1)))
+                        if (DALUtil.HasValue(objReader.GetValue(1)))
                             objFS.FireStationRef = objReader.GetString(1);
 
-                        if (DALUtil.IsValueNull(objReader.GetValue(2)))
+                        if (DALUtil.HasValue(objReader.GetValue(2)))
                             objFS.JurisID = objReader.GetInt32(2);
 
-                        if (DALUtil.IsValueNull(objReader.GetValue(3)))
+                        if (DALUtil.HasValue(objReader.GetValue(3)))
                             objFS.StationName = objReader.GetString(3);
 
                         objList.Add(objFS);

@@ -895,7 +895,7 @@ namespace Belrinia.Global.Device.DAL
         #region Static Functions
 
         // Function to check parameter is Null or NOT
-        public static bool IsValueNull(object objval)
+        public static bool HasValue(object objval)
         {
             String tname;
             if (objval == null) return false;

@@ -90,7 +90,7 @@ public class DeviceDatabaseTests : IDisposable
         FireStationList all = new FireStationBL().SelectFireStations(7, null);
         Assert.Equal(new long[] { 1, 2, 4 }, Ids(all));
         Assert.Equal(("S4", 7, "Station 4"), (all[2].FireStationRef, all[2].JurisID, all[2].StationName));
-        Assert.False(DALUtil.IsValueNull(null)); // no value, as DBNull and an empty string
+        Assert.False(DALUtil.HasValue(null)); // no value, as DBNull and an empty string
     }
 
     [Fact]
