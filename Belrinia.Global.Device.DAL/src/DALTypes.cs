@@ -6,9 +6,9 @@ namespace Belrinia.Global.Device.DAL
 {
     public enum DBDeviceType { MonoSQLLite, WP7LocalDB }
     public enum ExecutionType { Select, Insert, Update, Delete }
-    // opEquals, Equal and EQUALTO are the names 002 uses for EQ.
+    // opEquals, Equal and EQUALTO are the names ActiveResponse.DB uses for EQ.
     public enum Operator { EQ, GEQ, GT, LEQ, LT, LIKE, NE, opEquals = EQ, Equal = EQ, EQUALTO = EQ }
-    // dtDATETIME and DTTM are the names 002 uses for DateTime; None marks an untyped value.
+    // dtDATETIME and DTTM are the names ActiveResponse.DB uses for DateTime; None marks an untyped value.
     public enum DALDBType { None, DateTime, dtDATETIME = DateTime, DTTM = DateTime }
 
     /// <summary>
