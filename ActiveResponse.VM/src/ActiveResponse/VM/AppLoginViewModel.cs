@@ -567,8 +567,7 @@ namespace ActiveResponse.VM
 			{
 				using (WebClient webClient = new WebClient())
 				{
-					var DownloadData = webClient.DownloadData(filePath);
-					return DownloadData;
+					return webClient.DownloadData(filePath);
 				}
 			}
 			catch(Exception )

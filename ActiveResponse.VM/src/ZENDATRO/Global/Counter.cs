@@ -45,9 +45,7 @@ namespace ZENDATRO.Global
         public static int GetCounterLength(CounterType eCounterType)
         {
             // Every counter type pads its sequence part to six digits.
-            int iCounterLength = 6;
-
-            return iCounterLength;
+            return 6;
         }
 
         /// <summary>
