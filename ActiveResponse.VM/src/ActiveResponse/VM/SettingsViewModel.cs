@@ -38,7 +38,8 @@ namespace ActiveResponse.VM
         /// The field initializer runs before the constructor body, so URL starts from the stored
         /// base address.
         /// </summary>
-        string _uRL = AppGlobal.BelriniaFireWSBaseURL; public SettingsViewModel()
+        string _uRL = AppGlobal.BelriniaFireWSBaseURL;
+        public SettingsViewModel()
         {
             try
             {
@@ -300,7 +301,7 @@ namespace ActiveResponse.VM
 
                     try
                     {
-                        objActiveResponse_WSInt.arsSendNotificationCompleted += HandleSendTestNotificationCompleted; ;
+                        objActiveResponse_WSInt.arsSendNotificationCompleted += HandleSendTestNotificationCompleted;
                         objActiveResponse_WSInt.SendTestNotification(AppGlobal.objDeviceClientInfo);
                     }
                     catch (Exception)
@@ -530,7 +531,7 @@ namespace ActiveResponse.VM
         /// </summary>
         public void DoNotAllowSetting(string Message)
         {
-            NavagationErrorMsg = Message; ;
+            NavagationErrorMsg = Message;
             ZENDATROLog.Debug(NavagationErrorMsg);
             InvokeOnMainThread(() =>
             {
