@@ -124,7 +124,7 @@ namespace ActiveResponse.MonoAndroid
 
                 // From Android O a notification channel must exist before a notification can be
                 // posted on it.
-                if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.O)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
                 {
                     var resources = context.Resources;
                     NotificationChannel mChannel = new NotificationChannel(PRIMARY_CHANNEL, "Fire Live", NotificationImportance.Default);

@@ -577,8 +577,8 @@ namespace ActiveResponse.MonoAndroid
             {
                 DisplayMetrics displayMetrics = new DisplayMetrics();
                 this.WindowManager.DefaultDisplay.GetMetrics(displayMetrics);
-                double wi = (double)(displayMetrics.WidthPixels / displayMetrics.Xdpi);
-                double hi = (double)(displayMetrics.HeightPixels / displayMetrics.Ydpi);
+                double wi = displayMetrics.WidthPixels / displayMetrics.Xdpi;
+                double hi = displayMetrics.HeightPixels / displayMetrics.Ydpi;
                 double x = Math.Pow(wi, 2);
                 double y = Math.Pow(hi, 2);
                 string screenInches = Math.Sqrt(x + y).ToString();

@@ -145,7 +145,7 @@ namespace ActiveResponse.MonoAndroid
         }
         void TryGetLocationAsync()
         {
-            if ((int)Build.VERSION.SdkInt >= 23)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
             {
                 GetLocationPermissionAsync();
 
@@ -156,7 +156,7 @@ namespace ActiveResponse.MonoAndroid
         {
             //Check to see if any permission in our group is available, if one, then all are
             const string permission = Manifest.Permission.AccessFineLocation;
-            if (CheckSelfPermission(permission) == (int)Permission.Granted)
+            if (CheckSelfPermission(permission) == Permission.Granted)
             {
 
                 return;

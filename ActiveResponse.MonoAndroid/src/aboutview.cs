@@ -32,7 +32,7 @@ namespace ActiveResponse.MonoAndroid
                 // on the view model before the HTML is built.
                 Android.Content.PM.ApplicationInfo appInfo1 = PackageManager.GetApplicationInfo(this.PackageName, 0);
                 info = PackageManager.GetPackageInfo(this.PackageName, 0);
-                pm = (Android.Content.PM.PackageManager)ApplicationContext.PackageManager;
+                pm = ApplicationContext.PackageManager;
                 ViewModel.AppVersion = info.VersionName;
                 ViewModel.AppName = pm.GetApplicationLabel(appInfo1).ToString();
                 sv_about.LoadData("<p style=" + "text-align:justify;font-size:17;font-family:Helvetica;style=text-align:left" + ">" + ViewModel.GenCopyRightTxt + "</p>", "text/html", "utf-8");

@@ -214,7 +214,7 @@ namespace ActiveResponse.MonoAndroid.Services
                             {
                                 // The stored count is used directly as an array index. A count of
                                 // 5 selects the sixth entry.
-                                index = ((DispatchSoundCount));
+                                index = DispatchSoundCount;
                             }
                         }
 
@@ -244,7 +244,7 @@ namespace ActiveResponse.MonoAndroid.Services
                 // Android 8.0 (API 26) and later take the sound and vibration from the channel and
                 // keep the sound a channel was first made with, so each tone has a channel of its
                 // own. Below 26 the builder settings apply instead.
-                if ((int)Build.VERSION.SdkInt >= 26)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
                 {
                     AudioAttributes audioAttributes = new AudioAttributes.Builder()
                              .SetUsage(Notification.AudioAttributesDefault.Usage)
