@@ -1,5 +1,6 @@
 using System;
 using ZENDATRO.Phoenix.Object.CAD;
+using ActiveResponse.VM.ViewModels.Responsder;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
@@ -65,22 +66,22 @@ namespace ActiveResponse.MonoAndroid
             holder.txt_status.Text = "";
             if (!string.IsNullOrEmpty(item.LastRespondedStatus))
             {
-                if (System.Convert.ToInt16(item.LastRespondedStatus) == 2)
+                if (System.Convert.ToInt16(item.LastRespondedStatus) == ResponseStatus.Mobile)
                 {
                     holder.txt_status.Text = "Responding Now";
                     holder.txt_status.SetBackgroundColor(Color.YellowGreen);
                 }
-                else if (System.Convert.ToInt16(item.LastRespondedStatus) == 1)
+                else if (System.Convert.ToInt16(item.LastRespondedStatus) == ResponseStatus.Available)
                 {
                     holder.txt_status.Text = "Available";
                     holder.txt_status.SetBackgroundColor(Color.YellowGreen);
                 }
-                else if (System.Convert.ToInt16(item.LastRespondedStatus) == 0)
+                else if (System.Convert.ToInt16(item.LastRespondedStatus) == ResponseStatus.NotResponding)
                 {
                     holder.txt_status.Text = "Not Available";
                     holder.txt_status.SetBackgroundColor(Color.Red);
                 }
-                else if (System.Convert.ToInt16(item.LastRespondedStatus) == 3)
+                else if (System.Convert.ToInt16(item.LastRespondedStatus) == ResponseStatus.Delay)
                 {
                     holder.txt_status.Text = "Responding Delayed";
                     holder.txt_status.SetBackgroundColor(Color.Yellow);
