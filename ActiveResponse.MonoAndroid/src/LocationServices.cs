@@ -81,7 +81,7 @@ namespace ActiveResponse.MonoAndroid
                 context = this;
                 isGooglePlayServicesInstalled = IsGooglePlayServicesInstalled();
 
-                //Step #3 Location Service Starting 
+                // Location service starting
                 InitLocationService();
                 ZENDATROLog.Debug("++++++++++++++++++++++++++++++++++ location  service on start:  @ " + DateTime.Now.ToString() + "+++++++++++++++++++++++++++++++++++");
 
