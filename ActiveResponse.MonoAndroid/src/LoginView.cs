@@ -582,9 +582,7 @@ namespace ActiveResponse.MonoAndroid
                 double x = Math.Pow(wi, 2);
                 double y = Math.Pow(hi, 2);
                 string screenInches = Math.Sqrt(x + y).ToString();
-                string ScreenResolution = "Size " + displayMetrics.WidthPixels + " x " + displayMetrics.HeightPixels + " pixels, " + screenInches.Substring(0, 3) + " inches";
-
-                return ScreenResolution;
+                return "Size " + displayMetrics.WidthPixels + " x " + displayMetrics.HeightPixels + " pixels, " + screenInches.Substring(0, 3) + " inches";
             }
             catch (Exception)
             {
