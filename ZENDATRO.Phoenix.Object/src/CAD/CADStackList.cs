@@ -95,7 +95,7 @@ namespace ZENDATRO.Phoenix.Object.CAD
         /// Removes Value
         /// </summary>
         /// <param name="StkNbr">StkNbr</param>
-        public void Remove123(int StkNbr)
+        public void Remove(int StkNbr)
         {
             lock (objLock)
             {
@@ -211,7 +211,7 @@ namespace ZENDATRO.Phoenix.Object.CAD
         /// </summary>
         /// <param name="StkNbr">StkNbr</param>
         /// <returns>bool value</returns>
-        public bool IsPresent123(int StkNbr)
+        public bool IsPresent(int StkNbr)
         {
             lock (objLock)
             {
