@@ -63,7 +63,7 @@ namespace ZENDATRO.Phoenix.Object.CAD
                     return null;
                 }
 
-                return (CADUnit)objCADUnitList[index];
+                return objCADUnitList[index];
             }
             set
             {

@@ -72,7 +72,7 @@ namespace ZENDATRO.Phoenix.Object.CAD
                     return null;
                 }
 
-                return (CADVehHistory)objCADVehHistList[index];
+                return objCADVehHistList[index];
             }
             set
             {

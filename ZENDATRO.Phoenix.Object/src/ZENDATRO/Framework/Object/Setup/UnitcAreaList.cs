@@ -54,7 +54,7 @@ namespace ZENDATRO.Framework.Object.Setup
                 if (Count == -1 || index < 0 || index >= objUnitcAreaList.Count)
                     return null;
                 else
-                    return (UnitcArea)(objUnitcAreaList[index]);
+                    return objUnitcAreaList[index];
             }
             set
             {
