@@ -11,34 +11,34 @@ namespace ZENDATRO.Phoenix.Object.CAD
 	{
 		#region Class Variables
 		public bool IsPartialRecommendation;
-        private List<CCUnit> objCADUnitList;
+        private List<CCUnit> objCCUnitList;
 
 		#endregion Class Variables
 
 		public CCUnitList()
 		{
-            objCADUnitList = new List<CCUnit>();
+            objCCUnitList = new List<CCUnit>();
         }
 		public int Count
 		{
 			get 
 			{
-				return objCADUnitList.Count;
+				return objCCUnitList.Count;
 			}
 		}
 		/// <summary>
 		/// Null units, and units whose UnitID and FireStationID are both empty, are skipped with no
 		/// error. Duplicates are kept, in insertion order.
 		/// </summary>
-		public void Add(CCUnit objCCOffDutyUnit)
+		public void Add(CCUnit objCCUnit)
 		{
 			try
 			{
-                if (objCCOffDutyUnit != null)
+                if (objCCUnit != null)
                 {
-                    if (!objCCOffDutyUnit.UnitIDIsNull || !objCCOffDutyUnit.FireStationIDIsNull)
+                    if (!objCCUnit.UnitIDIsNull || !objCCUnit.FireStationIDIsNull)
                     {
-                        objCADUnitList.Add(objCCOffDutyUnit);
+                        objCCUnitList.Add(objCCUnit);
                     }
                 }
 			}
@@ -49,16 +49,16 @@ namespace ZENDATRO.Phoenix.Object.CAD
         /// Writes the position into the caller's unit itself, and only when the unit is accepted. A
         /// rejected unit keeps its old UnitPosition.
         /// </summary>
-        public void Add(CCUnit objCCOffDutyUnit, int iCtrlPosition)
+        public void Add(CCUnit objCCUnit, int iCtrlPosition)
         {
             try
             {
-                if (objCCOffDutyUnit != null)
+                if (objCCUnit != null)
                 {
-                    if (!objCCOffDutyUnit.UnitIDIsNull || !objCCOffDutyUnit.FireStationIDIsNull)
+                    if (!objCCUnit.UnitIDIsNull || !objCCUnit.FireStationIDIsNull)
                     {
-                        objCCOffDutyUnit.UnitPosition = iCtrlPosition;
-                        objCADUnitList.Add(objCCOffDutyUnit);
+                        objCCUnit.UnitPosition = iCtrlPosition;
+                        objCCUnitList.Add(objCCUnit);
                     }
                 }
             }
@@ -72,7 +72,7 @@ namespace ZENDATRO.Phoenix.Object.CAD
         /// </summary>
         public bool IsAnyPrimeUnit(long IncidentID)
         {
-            for (int i = 0; i < objCADUnitList.Count; i++)
+            for (int i = 0; i < objCCUnitList.Count; i++)
             {
                 if (this[i].IncidentID == IncidentID && this[i].IsPrime == true)
                 {
@@ -89,13 +89,13 @@ namespace ZENDATRO.Phoenix.Object.CAD
 		{
 			get
 			{
-				if(Count == -1 || index < 0 || index >= objCADUnitList.Count)
+				if(Count == -1 || index < 0 || index >= objCCUnitList.Count)
 				{
 					return null;
 				}
 				else
 				{
-					return objCADUnitList[index];
+					return objCCUnitList[index];
 				}
 			}
 

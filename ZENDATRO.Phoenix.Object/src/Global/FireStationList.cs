@@ -33,13 +33,13 @@ namespace ZENDATRO.Phoenix.Object.Global
         /// Null entries are accepted and stored, and any exception from the add is swallowed
         /// without a trace.
         /// </summary>
-        public void Add(FireStation objCoded)
+        public void Add(FireStation objFireStation)
         {
             try
             {
                 if (objFireStationList != null)
                 {
-                    objFireStationList.Add(objCoded);
+                    objFireStationList.Add(objFireStation);
                 }
             }
             catch (Exception)
