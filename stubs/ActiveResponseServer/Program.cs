@@ -1,5 +1,5 @@
 // Stand-in of the dispatch (CAD) web service, for running and testing the app (the real service can't be had).
-// SOAP 1.1 at http://127.0.0.1:PORT/ActiveResponse.asmx (namespace SmartWDASvc.org, the 006 proxy types on the wire)
+// SOAP 1.1 at http://127.0.0.1:PORT/ActiveResponse.asmx (namespace SmartWDASvc.org, the ActiveResponse.WSInterface proxy types on the wire)
 // over the data of seed.xml, and GET /StaticData/<InstanceDBName>/BelriniaFireLiveStaticData.s3db, the device
 // database made from DeviceDB.sql and that instance's stations and jurisdictions.
 // Run: mono ActiveResponseServer.exe --port 8090 [--seed seed.xml]

@@ -3,7 +3,7 @@ using Xunit;
 using D = ZENDATRO.Phoenix.Object.CAD;
 using WS = ActiveResponse.WSInterface.Android.phone.elnevex.com;
 
-// The conversions between the app's objects and the SOAP proxy types (006 WSConvert).
+// The conversions between the app's objects and the SOAP proxy types (ActiveResponse.WSInterface WSConvert).
 public class ConversionTests
 {
     [Fact]

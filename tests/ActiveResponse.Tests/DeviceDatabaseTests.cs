@@ -7,7 +7,7 @@ using ZENDATRO.Phoenix.Object.CAD;
 using ZENDATRO.Phoenix.Object.Global;
 using Xunit;
 
-// The device database (001/002/008) on a real SQLite file made from 002's DeviceDB.sql.
+// The device database (ActiveResponse.BL, ActiveResponse.DB, Belrinia.Global.Device.DAL) on a real SQLite file made from ActiveResponse.DB/DeviceDB.sql.
 public class DeviceDatabaseTests : IDisposable
 {
     readonly string dir = Path.Combine(Path.GetTempPath(), "devdb-" + Guid.NewGuid().ToString("N"));
