@@ -33,7 +33,7 @@ namespace ActiveResponse.MonoAndroid
         FrameLayout map;
         GoogleMap _map;
         MapFragment _mapFragment;
-        Marker _polarBearMarker;
+        Marker _incidentMarker;
         List<LatLng> Latlong = new List<LatLng>();
         LatLng[] LocationForCustomIconMarkers;
         Dialog dialog;
@@ -343,7 +343,7 @@ namespace ActiveResponse.MonoAndroid
                 for (int i = 0; i < LocationForCustomIconMarkers.Length; i++)
                 {
                     var icon = BitmapDescriptorFactory.FromResource(Resource.Drawable.pin);
-                    _polarBearMarker = _map.AddMarker(new MarkerOptions()
+                    _incidentMarker = _map.AddMarker(new MarkerOptions()
                             .SetPosition(LocationForCustomIconMarkers[i])
                             .InvokeIcon(icon)
                            .Draggable(true));
@@ -375,15 +375,15 @@ namespace ActiveResponse.MonoAndroid
                 {
                     // CFSCode is trimmed without a null check; a null code throws and the catch
                     // only closes the progress dialog.
-                    _polarBearMarker.Title = ActiveResponse.VM.AppGlobal.objCADInc != null ? ActiveResponse.VM.AppGlobal.objCADInc.CFSCode.Trim() + " - " + ActiveResponse.VM.AppGlobal.objCADInc.CFSDescription : "CFS";
-                    _polarBearMarker.Snippet = ActiveResponse.VM.AppGlobal.objCADInc.Location;
+                    _incidentMarker.Title = ActiveResponse.VM.AppGlobal.objCADInc != null ? ActiveResponse.VM.AppGlobal.objCADInc.CFSCode.Trim() + " - " + ActiveResponse.VM.AppGlobal.objCADInc.CFSDescription : "CFS";
+                    _incidentMarker.Snippet = ActiveResponse.VM.AppGlobal.objCADInc.Location;
                 }
                 else
                 {
-                    _polarBearMarker.Title = "CFS: ";
-                    _polarBearMarker.Snippet = "Location: ";
+                    _incidentMarker.Title = "CFS: ";
+                    _incidentMarker.Snippet = "Location: ";
                 }
-                _polarBearMarker.ShowInfoWindow();
+                _incidentMarker.ShowInfoWindow();
             }
             catch (Exception ex)
             {
@@ -398,21 +398,21 @@ namespace ActiveResponse.MonoAndroid
         {
             try
             {
-                _polarBearMarker = markerClickEventArgs.Marker;
+                _incidentMarker = markerClickEventArgs.Marker;
 
                 if (ActiveResponse.VM.AppGlobal.objCADInc != null)
                 {
                     // Differs from ShowMapView by adding the "CFS: " and "Location: " prefixes
                     // once the user taps the pin.
-                    _polarBearMarker.Title = ActiveResponse.VM.AppGlobal.objCADInc != null ? "CFS: " + ActiveResponse.VM.AppGlobal.objCADInc.CFSCode.Trim() + " - " + ActiveResponse.VM.AppGlobal.objCADInc.CFSDescription : "CFS:";
-                    _polarBearMarker.Snippet = "Location: " + ActiveResponse.VM.AppGlobal.objCADInc.Location;
+                    _incidentMarker.Title = ActiveResponse.VM.AppGlobal.objCADInc != null ? "CFS: " + ActiveResponse.VM.AppGlobal.objCADInc.CFSCode.Trim() + " - " + ActiveResponse.VM.AppGlobal.objCADInc.CFSDescription : "CFS:";
+                    _incidentMarker.Snippet = "Location: " + ActiveResponse.VM.AppGlobal.objCADInc.Location;
                 }
                 else
                 {
-                    _polarBearMarker.Title = "CFS: ";
-                    _polarBearMarker.Snippet = "Location: ";
+                    _incidentMarker.Title = "CFS: ";
+                    _incidentMarker.Snippet = "Location: ";
                 }
-                _polarBearMarker.ShowInfoWindow();
+                _incidentMarker.ShowInfoWindow();
             }
             catch (Exception ex)
             {
